@@ -744,5 +744,44 @@ namespace SpringSharp
 		}
 
         #endregion
-	}
+	
+        private void armWeightBeltMainCalc() {
+        }
+
+        private void armWeightBeltEndsCalc() {
+        }
+
+        private void armWeightBeltUpperCalc() {
+        }
+
+        private void armWeightBulgeCalc() {
+        }
+
+        private void armWeightBulkheadCalc() {
+        }
+
+        private void armWeightCTCalc() {
+        }
+
+        private void armBeltCoverCalc() {
+        }
+
+        private void armWeightGun1Calc() {
+        }
+
+        private void armWeightGun2Calc() {
+        }
+
+        private void armWeightGun3Calc() {
+        }
+
+        private void armWeightGun4Calc() {
+        }
+
+        private void armWeightGun5Calc() {
+        }
+
+        private void armWeightDeckCalc(int deckType) {
+        }
+}
 }

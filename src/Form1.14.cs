@@ -6,9 +6,6 @@ namespace SpringSharp {
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
-    using DevComponents.DotNetBar.Rendering;
-    using DevComponents.DotNetBar.SuperGrid;
-    using DevComponents.DotNetBar.SuperGrid.Style;
 
 
     public partial class Form1 : Form {
@@ -715,5 +712,71 @@ namespace SpringSharp {
             return crewMin;
         }
         #endregion
-    }
+    
+        private void dispFactorCalc() {
+        }
+
+        private void hullWeightCalc() {
+        }
+
+        private void structWeightCalc() {
+        }
+
+        private void loadWeightCalc() {
+        }
+
+        private void costDollarCalc() {
+        }
+
+        private void roomHullCalc() {
+        }
+
+        private void roomAboveCalc() {
+        }
+
+        private void strengthCrossCalc() {
+        }
+
+        private void strengthLongCalc() {
+        }
+
+        private void superFactorLongCalc() {
+        }
+
+        private void flotationCalc() {
+        }
+
+        private void hpMaxSpeedCalc() {
+        }
+
+        private void hpCruiseCalc() {
+        }
+
+        private void frictMaxCalc() {
+        }
+
+        private void engineCalc() {
+        }
+
+        private void engineLayout() {
+        }
+
+        private void bunkerCalc() {
+        }
+
+        private void stabilityCalc() {
+        }
+
+        private void seaboatCalc() {
+        }
+
+        private void steadinessAdjCalc() {
+        }
+
+        private void torpDeckSpaceCalc() {
+        }
+
+        private void torpHullSpaceCalc() {
+        }
+}
 }

@@ -1,7 +1,6 @@
 namespace SpringSharp
 {
     using DevComponents.DotNetBar;
-    using DevComponents.DotNetBar.Controls;
     using System;
     using System.Drawing.Drawing2D;
     using System.IO;

@@ -790,5 +790,51 @@ public partial class Form1 : System.Windows.Forms.Form
 		gunsWeightCalc();
 		return gun1Weight;
 	}
+
+        private void gun2WeightCalc() {
+        }
+
+        private void gun3WeightCalc() {
+        }
+
+        private void gun4WeightCalc() {
+        }
+
+        private void gun5WeightCalc() {
+        }
+
+        private void gunsWeightCalc() {
+        }
+
+        private void gun1SuperCalc() {
+        }
+
+        private void gun2SuperCalc() {
+        }
+
+        private void gun3SuperCalc() {
+        }
+
+        private void gun4SuperCalc() {
+        }
+
+        private void gun5SuperCalc() {
+        }
+
+        private void magazineCalc() {
+        }
+
+        private void recoilCalc() {
+        }
+
+        private void shellDamageCalc() {
+        }
+
+        private void gunWarningsAll() {
+        }
+
+        private float gunWeightCalc(float calibre, float calLength, int barrels, float dateFactor, int gunType, int mountType, float mountAdj, float weightAdj) {
+            return 0f;
+        }
 }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 
 namespace SpringSharp
 {

@@ -1308,11 +1308,12 @@ namespace SpringSharp
 
 		private void sumMounts() 
 		{
-			// v_deckMountG1Box is a label whose text nothing in this class sets, and int.Parse
-			// throws on empty or non-numeric text, so every handler that calls sumMounts relies on
-			// that text having been filled with a whole number first.
-			mountsG1 = superMountG1 + subMountG1 + int.Parse(v_deckMountG1Box.Text);
+			// The mounts not raised, in the hull or in the second group stand on the freeboard deck.
+			// Setting v_deckMountG1Box calls back here once, with the same count.
 			mountsG2 = superMountG2 + deckMountG2 + subMountG2;
+			v_deckMountG1Box.Text = Math.Max(0, mounts - mountsG2 - superMountG1 - subMountG1).ToString();
+			v_deckG1Box.Text = (int.Parse(v_deckMountG1Box.Text) * perMountG1).ToString("n0");
+			mountsG1 = superMountG1 + subMountG1 + int.Parse(v_deckMountG1Box.Text);
 			// weightAdj is the mount-weighted mean of the two group factors. For example, 3 G1
 			// mounts at 0.75 and 1 G2 mount at 1.0 gives (2.25 + 1.0) / 4 = 0.8125. With no mounts
 			// at all it falls back to 1.0 to avoid dividing by zero.
