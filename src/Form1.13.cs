@@ -745,43 +745,129 @@ namespace SpringSharp
 
         #endregion
 	
+        #region Armour weights
+        // Armour weighs 40.8 lbs for each square foot one inch thick; thickness is in inches and
+        // lengths and heights in feet, whatever the units shown.
         private void armWeightBeltMainCalc() {
+            // Belts run along both sides.
+            armWeightBeltMain = 2f * armBeltMainLength * armBeltMainHeight * armBeltMain * 40.8f / POUND2TON;
+            v_armWeightBeltMainBox.Text = armWeightBeltMain.ToString("n0");
+            pctArmWeightCalc();
         }
 
         private void armWeightBeltEndsCalc() {
+            armWeightBeltEnds = 2f * armBeltEndsLength * armBeltEndsHeight * armBeltEnds * 40.8f / POUND2TON;
+            v_armWeightBeltEndsBox.Text = armWeightBeltEnds.ToString("n0");
+            pctArmWeightCalc();
         }
 
         private void armWeightBeltUpperCalc() {
+            armWeightBeltUpper = 2f * armBeltUpperLength * armBeltUpperHeight * armBeltUpper * 40.8f / POUND2TON;
+            v_armWeightBeltUpperBox.Text = armWeightBeltUpper.ToString("n0");
+            pctArmWeightCalc();
         }
 
         private void armWeightBulgeCalc() {
+            armWeightBulge = 2f * armBulgeLength * armBulgeHeight * armBulge * 40.8f / POUND2TON;
+            v_armWeightBulgeBox.Text = armWeightBulge.ToString("n0");
+            pctArmWeightCalc();
+            flotationCalc();
         }
 
         private void armWeightBulkheadCalc() {
-        }
-
-        private void armWeightCTCalc() {
-        }
-
-        private void armBeltCoverCalc() {
-        }
-
-        private void armWeightGun1Calc() {
-        }
-
-        private void armWeightGun2Calc() {
-        }
-
-        private void armWeightGun3Calc() {
-        }
-
-        private void armWeightGun4Calc() {
-        }
-
-        private void armWeightGun5Calc() {
+            // Additional bulkheads weigh in full; a strengthened bulkhead adds to the inch the
+            // hull structure already gives it.
+            float thickness = armBulkheadTypeChoice.SelectedIndex == 1 ? Math.Max(armBulkhead - 1f, 0f) : armBulkhead;
+            armWeightBulkhead = 2f * armBulkheadLength * armBulkheadHeight * thickness * 40.8f / POUND2TON;
+            v_armWeightBulkheadBox.Text = armWeightBulkhead.ToString("n0");
+            pctArmWeightCalc();
+            flotationCalc();
         }
 
         private void armWeightDeckCalc(int deckType) {
+            // The deck between forecastle and quarterdeck covers that share of the waterplane,
+            // more for the several decks and sloped sides of a protected deck, less for a box over
+            // machinery (40%), magazines (25%) or both (65%) with its sides; forecastle and
+            // quarterdeck take their own thickness.
+            float[] coverage = { 1.15f, 1f, 1.25f, 1.1f, 0.48f, 0.3f, 0.78f };
+            armWeightDeck = waterplaneArea * ((1f - lengthFC - lengthQD) * armDeck * coverage[Math.Max(deckType, 0)]
+                + lengthFC * armDeckFC + lengthQD * armDeckQD) * 40.8f / POUND2TON;
+            v_armWeightDeckBox.Text = armWeightDeck.ToString("n0");
+            pctArmWeightCalc();
         }
-}
+
+        private void armWeightCTCalc() {
+            // Each tower is a tube half the cube root of displacement across and three quarters
+            // of that high, with its roof.
+            float diameter = 0.5f * (float)Math.Pow(displacement, 1.0 / 3.0);
+            armWeightCT = (armCTFor + armCTAft) * ((float)Math.PI * diameter * 0.75f * diameter + 0.785f * diameter * diameter)
+                * 40.8f / POUND2TON;
+            v_armWeightCTBox.Text = armWeightCT.ToString("n0");
+            pctArmWeightCalc();
+        }
+
+        private void armBeltCoverCalc() {
+            // Share of the normal vital space, 65% of the waterline length, that the main belt
+            // covers.
+            armBeltCover = armBeltMainLength / (0.65f * length);
+        }
+
+        private void armWeightGun1Calc() {
+            armWeightGun1 = armWeightGunCalc(gun1, armGun1Face, armGun1Back, armGun1Bottom, freeGun1);
+            pctArmWeightCalc();
+            gunsWeightCalc();
+        }
+
+        private void armWeightGun2Calc() {
+            armWeightGun2 = armWeightGunCalc(gun2, armGun2Face, armGun2Back, armGun2Bottom, freeGun2);
+            pctArmWeightCalc();
+            gunsWeightCalc();
+        }
+
+        private void armWeightGun3Calc() {
+            armWeightGun3 = armWeightGunCalc(gun3, armGun3Face, armGun3Back, armGun3Bottom, freeGun3);
+            pctArmWeightCalc();
+            gunsWeightCalc();
+        }
+
+        private void armWeightGun4Calc() {
+            armWeightGun4 = armWeightGunCalc(gun4, armGun4Face, armGun4Back, armGun4Bottom, freeGun4);
+            pctArmWeightCalc();
+            gunsWeightCalc();
+        }
+
+        private void armWeightGun5Calc() {
+            armWeightGun5 = armWeightGunCalc(gun5, armGun5Face, armGun5Back, armGun5Bottom, freeGun5);
+            pctArmWeightCalc();
+            gunsWeightCalc();
+        }
+
+        /// <summary>
+        /// Armour of one battery's mounts, shown on its page. A gunhouse is as wide in feet as
+        /// the calibre in inches times 1 plus 0.35 a gun, and 0.35 of that high: the face takes the
+        /// face thickness, sides, back and roof the other thickness, and a barbette or hoist
+        /// (mounts 2 to 4) of 0.8 of that width down through the freeboard the third. The parts are left in the shared armWeightGun fields.
+        /// </summary>
+        private float armWeightGunCalc(gunControl gun, float face, float back, float bottom, float free) {
+            armWeightGunFace = armWeightGunBack = armWeightGunBottom = 0f;
+            int[] mounts = { gun.mountsG1, gun.mountsG2 };
+            int[] perMount = { gun.perMountG1, gun.perMountG2 };
+            for (int i = 0; i < 2; i++) {
+                diameterGun = gun.calibre * (1f + 0.35f * perMount[i]);
+                armGunhouseHeight = 0.35f * diameterGun;
+                armWeightGunFace += mounts[i] * diameterGun * armGunhouseHeight * face;
+                armWeightGunBack += mounts[i] * (2f * diameterGun * armGunhouseHeight + 0.5f * diameterGun * diameterGun) * back;
+                if (gun.mountChoice.SelectedIndex >= 2 && gun.mountChoice.SelectedIndex <= 4) {
+                    armWeightGunBottom += mounts[i] * (float)Math.PI * 0.8f * diameterGun * free * bottom;
+                }
+            }
+            armWeightGunFace *= 40.8f / POUND2TON;
+            armWeightGunBack *= 40.8f / POUND2TON;
+            armWeightGunBottom *= 40.8f / POUND2TON;
+            armWeightGun = armWeightGunFace + armWeightGunBack + armWeightGunBottom;
+            gun.v_armWeightBox.Text = armWeightGun.ToString("n0");
+            return armWeightGun;
+        }
+        #endregion
+	}
 }

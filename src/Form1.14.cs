@@ -54,6 +54,7 @@ namespace SpringSharp {
         }
 
         private void armBulkheadTypeChoice_SelectedIndexChanged(Object sender, EventArgs e) {
+            armWeightBulkheadCalc();
         }
 
         private void armBulgeEnter(Object sender, EventArgs e) {
@@ -391,6 +392,19 @@ namespace SpringSharp {
 
         #region Other SubCalcs
         private float pctArmWeightCalc() {
+            // Totals of the armour parts and their shown weights; the shares follow.
+            armWeightBelts = armWeightBeltMain + armWeightBeltEnds + armWeightBeltUpper;
+            armWeightGuns = armWeightGun1 + armWeightGun2 + armWeightGun3 + armWeightGun4 + armWeightGun5;
+            armWeight = armWeightBelts + armWeightBulge + armWeightBulkhead + armWeightGuns + armWeightDeck + armWeightCT;
+            v_armWeightBeltsBox.Text = armWeightBelts.ToString("n0");
+            v_armWeightGunsBox.Text = armWeightGuns.ToString("n0");
+            v_armWeightTotalBox.Text = armWeight.ToString("n0");
+            pctArmWeightBelts = percentCalc(armWeightBelts, displacement);
+            pctArmWeightBulge = percentCalc(armWeightBulge, displacement);
+            pctArmWeightBulkhead = percentCalc(armWeightBulkhead, displacement);
+            pctArmWeightGuns = percentCalc(armWeightGuns, displacement);
+            pctArmWeightDeck = percentCalc(armWeightDeck, displacement);
+            pctArmWeightCT = percentCalc(armWeightCT, displacement);
             // The design fails once armour weighs as much as or more than the displacement. The
             // failure is only raised when displacement is positive, so an empty design does not
             // show it.
@@ -404,6 +418,7 @@ namespace SpringSharp {
                 }
             }
             pctArmWeight = percentCalc(armWeight, displacement);
+            hullWeightCalc();
             return pctArmWeight;
         }
 
@@ -713,70 +728,324 @@ namespace SpringSharp {
         }
         #endregion
     
+        #region Hull weights, space and strength
         private void dispFactorCalc() {
+            // Displacement over the load the hull carries in machinery, guns, armour and other
+            // weights; 200% means the ship displaces twice that load.
+            float loading = engineWeight + gunsWeight + armWeight + miscWeight;
+            dispFactor = loading > 0f ? displacement / loading : 0f;
+            v_dispFactorBox.Text = dispFactor.ToString("p0");
         }
 
         private void hullWeightCalc() {
+            // The hull, its fittings and equipment take what the normal displacement leaves after
+            // every other weight group, so an overloaded design has little or no hull left.
+            hullWeight = displacement - engineWeight - gunsWeight - torpsWeight - armWeight - loadWeight - miscWeight;
+            pctHullWeight = percentCalc(hullWeight, displacement);
+            v_hullWeightBox.Text = hullWeight.ToString("n0");
+            dispFactorCalc();
+            costDollarCalc();
+            structWeightCalc();
+            stabilityCalc();
         }
 
         private void structWeightCalc() {
+            // The hull weight spread over its surface: wetted surface, both sides above water and
+            // the deck, in pounds per square foot.
+            float hullSurface = wettedSurface + 2f * length * freeboard + waterplaneArea;
+            structWeight = hullWeight * POUND2TON / hullSurface;
+            v_structWeightBox.Text = structWeight.ToString("n0");
+            strengthCrossCalc();
         }
 
         private void loadWeightCalc() {
+            // Fuel, ammunition and stores; stores are 2% of the normal displacement.
+            loadWeight = bunker + magazine + displacement * 0.02f;
+            pctLoadWeight = percentCalc(loadWeight, displacement);
+            v_loadWeightBox.Text = loadWeight.ToString("n0");
+            // Light is without fuel, ammunition and stores, standard without fuel, and full load
+            // fills the bunkers to 1.8 times their normal load and the stores to 4%.
+            dispLight = displacement - loadWeight;
+            dispStandard = displacement - bunker;
+            dispMaxLoad = displacement + bunker * 0.8f + displacement * 0.02f;
+            draughtDeep = draught + (dispMaxLoad - displacement) / (waterplaneArea / TON);
+            blockDeep = dispMaxLoad / (length * beamBulges * draughtDeep / TON);
+            v_dispLightBox.Text = dispLight.ToString("n0");
+            v_dispStandardBox.Text = dispStandard.ToString("n0");
+            v_dispMaxLoadBox.Text = v_displacementDeepBox.Text = dispMaxLoad.ToString("n0");
+            v_blockDeepBox.Text = blockDeep.ToString("n3");
+            hullWeightCalc();
         }
 
         private void costDollarCalc() {
+            // Pounds per ton of each weight group, raised 2% a year after 1890, in millions; the
+            // dollar figure is at the pre-war rate of 4.86 dollars to the pound.
+            costPound = (hullWeight * 60f + engineWeight * 120f + armWeight * 110f + (gunsWeight + torpsWeight) * 150f
+                + miscWeight * 50f) * (1f + Math.Max(dateHull - 1890, 0) * 0.02f) / 1000000f;
+            costDollar = costPound * 4.86f;
+            v_costPoundBox.Text = costPound.ToString("n3");
+            v_costDollarBox.Text = costDollar.ToString("n3");
         }
 
         private void roomHullCalc() {
+            // Volume in cubic feet that machinery, magazines, bunkers, vital weights and submerged
+            // tubes need below water, against half the displaced volume; 1.00 is average.
+            float needed = engineWeight * 70f + magazine * 52f + bunker * 42f + miscWeightVital * TON
+                + torpHullSpace * displacement * TON;
+            roomHull = needed / (displacement * TON * 0.5f);
+            v_roomHullBox.Text = roomHull.ToString("n2");
+            if (roomHull > 2f) {
+                roomHulllbl.Text = "Extremely cramped magazines and engineering spaces";
+            } else if (roomHull > 1.11f) {
+                roomHulllbl.Text = "Cramped magazines and engineering spaces";
+            } else if (roomHull < 0.83f) {
+                roomHulllbl.Text = "Excellent room for magazines and engineering spaces";
+            } else {
+                roomHulllbl.Text = "Adequate room for magazines and engineering spaces";
+            }
         }
 
         private void roomAboveCalc() {
+            // Volume above water left by torpedo deck space, guns and weights carried there,
+            // against 600 cubic feet for each man of the largest crew; 1.00 is average.
+            float room = waterplaneArea * freeboard * (1f - torpDeckSpace)
+                - (gunsWeight + miscWeightHull + miscWeightDeck + miscWeightAbove) * TON;
+            roomAbove = room / (crewMax * 600f);
+            v_roomAboveBox.Text = roomAbove.ToString("n2");
+            if (roomAbove < 0.5f) {
+                roomAbovelbl.Text = "Extremely poor accommodation and workspace room";
+            } else if (roomAbove < 0.9f) {
+                roomAbovelbl.Text = "Cramped accommodation and workspace room";
+            } else if (roomAbove > 1.2f) {
+                roomAbovelbl.Text = "Excellent accommodation and workspace room";
+            } else {
+                roomAbovelbl.Text = "Adequate accommodation and workspace room";
+            }
         }
 
         private void strengthCrossCalc() {
+            // Plating per square foot against the square root of the section it holds, loaded by
+            // the weights carried on and above the deck (guns counted at their height).
+            float deckLoad = percentCalc(gunsBorneWeight + torpsWeight + miscWeightDeck + miscWeightAbove, displacement);
+            strengthCross = structWeight / (1.7f * (float)Math.Sqrt(beamBulges * (draught + freeboard)) * (1f + deckLoad));
+            v_strengthCrossBox.Text = strengthCross.ToString("n2");
+            strengthLongCalc();
         }
 
         private void strengthLongCalc() {
+            // Hull girder: a section modulus from plating, beam and depth against the bending
+            // moment of displacement times length, raised by main guns towards the ends.
+            float depth = draught + freeboardCap;
+            strengthLong = 13.8f * structWeight * depth * (beamBulges + depth / 3f)
+                / (displacement * length * Math.Max(superFactorLong, 1f));
+            v_strengthLongBox.Text = strengthLong.ToString("n2");
+            // A weak part is not made up by a strong one.
+            if (strengthCross > 0f && strengthLong > 0f) {
+                strengthComp = (float)Math.Sqrt(strengthCross * strengthLong);
+            } else {
+                strengthComp = Math.Min(strengthCross, strengthLong);
+            }
+            v_strengthCompBox.Text = strengthComp.ToString("n2");
+            statusCheck(!(strengthComp < 0.5f), "Design Failure: Overall load weight too much for hull");
+            statusCheck(true, "OK");
+            changeStatus();
         }
 
         private void superFactorLongCalc() {
+            // The main battery's share of displacement loads the girder; layouts towards the ends
+            // count fully, others half.
+            int layout = gun1.layoutG1Choice.SelectedIndex;
+            float ends = (layout == 1 || layout == 2 || layout == 3 || layout == 8 || layout == 10 || layout == 11
+                || layout == 12 || layout == 17) ? 1f : 0.5f;
+            superFactorLong = 1f + percentCalc(gun1Weight + gun1MountWeight + armWeightGun1, displacement) * ends;
+            strengthLongCalc();
         }
 
         private void flotationCalc() {
+            // Reserve buoyancy above water with the displacement sets the weight of penetrating
+            // hits she takes; the hull year scales it for the subdivision of the day.
+            float reserve = waterplaneArea * freeboard / TON;
+            flotation = (float)(Math.Pow((displacement + reserve) * 0.5, 1.5) * 0.043 * dateAdjFloat);
+            v_flotationBox.Text = flotation.ToString("n0");
+            // A torpedo hit counts as 10,000 lbs of hits, less with a torpedo bulkhead, a void
+            // behind the side and bulges.
+            torpSurvive = flotation / 10000f * (1f + armBulkhead * 0.1f + armBulkheadVoid / beamBulges
+                + 2f * (beamBulges - beam) / beam);
+            v_torpSurviveBox.Text = torpSurvive.ToString("n1");
+            shellDamageCalc();
+        }
+        #endregion
+
+        #region Power and machinery
+        private void frictMaxCalc() {
+            // Frictional resistance of the wetted surface at top speed, as effective horsepower.
+            frictMax = (float)(0.0092 * wettedSurface * Math.Pow(speedMax, 2.825) / 326.0);
+            v_frictMaxBox.Text = frictMax.ToString("n0");
         }
 
         private void hpMaxSpeedCalc() {
+            frictMaxCalc();
+            // Wave-making grows with the fourth power of speed over the root of the effective
+            // length and with a fuller hull; a bulbous bow cuts it.
+            float bow = bowChoice.SelectedIndex == 1 ? 0.95f : bowChoice.SelectedIndex == 2 ? 0.9f : 1f;
+            waveMax = (float)(0.039 * displacement * speedMax * Math.Pow(speedMax / Math.Sqrt(lengthEffect), 4)
+                * Math.Pow(coSharp / 0.4, 2) * bow);
+            v_waveMaxBox.Text = waveMax.ToString("n0");
+            // Shaft horsepower at a propulsive efficiency of 0.55.
+            hpMaxSpeed = (frictMax + waveMax) / 0.55f;
+            powerWave = percentCalc(waveMax, frictMax + waveMax) * 100f;
+            v_hpMaxSpeedBox.Text = hpMaxSpeed.ToString("n0");
+            v_hpMaxMetricBox.Text = metricCalc(hpMaxSpeed, "hp2kw").ToString("n0");
+            v_powerWaveBox.Text = powerWave.ToString("n0") + " %";
+            engineCalc();
         }
 
         private void hpCruiseCalc() {
-        }
-
-        private void frictMaxCalc() {
+            // The same resistances as at top speed, at cruising speed.
+            float bow = bowChoice.SelectedIndex == 1 ? 0.95f : bowChoice.SelectedIndex == 2 ? 0.9f : 1f;
+            float cruise = Math.Min(speedCruise, speedMax);
+            hpCruise = (float)((0.0092 * wettedSurface * Math.Pow(cruise, 2.825) / 326.0 + 0.039 * displacement * cruise
+                * Math.Pow(cruise / Math.Sqrt(lengthEffect), 4) * Math.Pow(coSharp / 0.4, 2) * bow) / 0.55);
+            v_hpCruiseBox.Text = hpCruise.ToString("n0");
+            v_hpCruiseMetricBox.Text = metricCalc(hpCruise, "hp2kw").ToString("n0");
+            bunkerCalc();
         }
 
         private void engineCalc() {
+            // Horsepower per ton of machinery grows with the engine year: about 8 in 1890, 15 in
+            // 1906 and 44 in 1940.
+            float hpPerTon = 5f + (float)Math.Pow(Math.Max(dateEngine - 1870, 0) / 10f, 2) * 0.8f;
+            engine = hpMaxSpeed / hpPerTon;
+            // Fuel, engine and drive each scale the weight by the mean of the ticked kinds.
+            float fuel = ((chkCoalFire.Checked ? 1f : 0f) + (chkOilFire.Checked ? 0.9f : 0f) + (chkDiesel.Checked ? 0.8f : 0f)
+                + (chkPetrol.Checked ? 0.15f : 0f) + (chkBattery.Checked ? 3f : 0f));
+            int fuelCount = (chkCoalFire.Checked ? 1 : 0) + (chkOilFire.Checked ? 1 : 0) + (chkDiesel.Checked ? 1 : 0)
+                + (chkPetrol.Checked ? 1 : 0) + (chkBattery.Checked ? 1 : 0);
+            float drive = (chkDirect.Checked ? 1f : 0f) + (chkGeared.Checked ? 0.9f : 0f) + (chkElectric.Checked ? 1.2f : 0f)
+                + (chkHydraulic.Checked ? 1.1f : 0f);
+            int driveCount = (chkDirect.Checked ? 1 : 0) + (chkGeared.Checked ? 1 : 0) + (chkElectric.Checked ? 1 : 0)
+                + (chkHydraulic.Checked ? 1 : 0);
+            float types = engineCount > 0 ? (engineRecipSimple + engineRecipComplex + engineTurbine) / engineCount : 1f;
+            engineWeight = engine * types * (fuelCount > 0 ? fuel / fuelCount : 1f) * (driveCount > 0 ? drive / driveCount : 1f);
+            pctEngineWeight = percentCalc(engineWeight, displacement);
+            v_engineBox.Text = engine.ToString("n0");
+            v_engineWeightBox.Text = engineWeight.ToString("n0");
+            roomHullCalc();
+            hullWeightCalc();
         }
 
         private void engineLayout() {
+            // The ticked boxes of each group, joined, make the description the report and the
+            // sidebar print: fuel, then engines, then drive.
+            fuelString = "";
+            foreach (CheckBox chk in new CheckBox[] { chkCoalFire, chkOilFire, chkDiesel, chkPetrol, chkBattery }) {
+                if (chk.Checked) fuelString += (fuelString == "" ? "" : " & ") + chk.Text;
+            }
+            if (fuelString != "") fuelString += ", ";
+            engineString = "";
+            foreach (CheckBox chk in new CheckBox[] { chkRecipSimple, chkRecipComplex, chkTurbine }) {
+                if (chk.Checked) engineString += (engineString == "" ? "" : " & ") + chk.Text.ToLower();
+            }
+            if (chkRecipSimple.Checked || chkRecipComplex.Checked) engineString += " engines";
+            if (engineString != "") engineString += ", ";
+            driveString = "";
+            foreach (CheckBox chk in new CheckBox[] { chkDirect, chkGeared, chkElectric, chkHydraulic }) {
+                if (chk.Checked) driveString += (driveString == "" ? "" : " & ") + chk.Text.ToLower();
+            }
+            if (driveString != "") driveString += " drive";
+            engineDescription.Text = fuelString + engineString + driveString;
+            // Weight factors of the ticked engine kinds: simple reciprocating engines are the
+            // heaviest, turbines the lightest.
+            engineRecipSimple = chkRecipSimple.Checked ? 1.2f : 0f;
+            engineRecipComplex = chkRecipComplex.Checked ? 1f : 0f;
+            engineTurbine = chkTurbine.Checked ? 0.8f : 0f;
+            engineCount = (chkRecipSimple.Checked ? 1 : 0) + (chkRecipComplex.Checked ? 1 : 0) + (chkTurbine.Checked ? 1 : 0);
+            engineCalc();
+            bunkerCalc();
         }
 
         private void bunkerCalc() {
+            // Fuel for the range at cruising speed: pounds per horsepower-hour by fuel, coal for
+            // its share of the bunker; steam plants of later years burn less. Normal displacement
+            // carries the bunker at 1/1.8 of full.
+            float steam = (pctCoal / 100f * 2.2f + (1f - pctCoal / 100f) * 1.6f) * (chkRecipSimple.Checked ? 1.3f : 1f)
+                * Math.Max(1f - Math.Max(dateEngine - 1890, 0) * 0.01f, 0.55f);
+            bool motors = (chkDiesel.Checked || chkPetrol.Checked) && !chkCoalFire.Checked && !chkOilFire.Checked;
+            float hours = speedCruise > 0f && speedMax > 0f ? range / Math.Min(speedCruise, speedMax) : 0f;
+            bunker = hpCruise * hours * (motors ? 0.5f : steam) / POUND2TON / 1.8f;
+            v_bunkerBox.Text = bunker.ToString("n0");
+            loadWeightCalc();
+            roomHullCalc();
         }
+        #endregion
 
+        #region Stability and seakeeping
         private void stabilityCalc() {
+            // Metacentric height from the centre of buoyancy, the waterplane's metacentric radius
+            // and the centre of gravity of every weight group at its own height.
+            float depth = draught + freeboard;
+            float kb = draught * (0.833f - block / (3f * coWaterPlane));
+            float bm = coWaterPlane * coWaterPlane * length * beam * beam * beam / (12f * displacement * TON);
+            float kg = (hullWeight * 0.45f * depth + (engineWeight + loadWeight + miscWeightVital) * 0.45f * draught
+                + (armWeight - armWeightGuns) * 0.9f * draught + gunsBorneWeight * (draught + 0.5f * freeboard) + torpsWeight * depth
+                + miscWeightHull * (draught + 0.5f * freeboard) + miscWeightDeck * depth + miscWeightAbove * (depth + 10f))
+                / displacement;
+            metacentre = kb + bm - kg;
+            // Margin against the 4% of beam a seaworthy ship needs; the trim bar trades it for
+            // steadiness, from 1.25 times at 0 to 0.75 times at 100.
+            stabilityAdj = metacentre / (0.04f * beamBulges) * (1.25f - steadiness / 200f);
+            rollPeriod = (float)(0.44 * beamBulges / Math.Sqrt(metacentre));
+            v_stabilityBox.Text = stabilityAdj.ToString("n2");
+            v_metacentreBox.Text = metacentre.ToString("n2");
+            capsizewarn = metacentre <= 0f;
+            tenderwarn = stabilityAdj < 1f;
+            statusCheck(!capsizewarn, "Design Failure: Ship will capsize");
+            statusCheck(!tenderwarn, "Warning: Stability below 1.00 - excessive risk of capsizing");
+            steadinessAdjCalc();
+            seaboatCalc();
         }
 
         private void seaboatCalc() {
+            // Freeboard against 0.9 times the root of length, length itself and the bow; a ship
+            // short of stability is a worse seaboat.
+            float bow = bowChoice.SelectedIndex == 1 ? 1.05f : bowChoice.SelectedIndex == 2 ? 1.1f : bowChoice.SelectedIndex == 3 ? 0.9f : 1f;
+            seaboat = (float)(Math.Sqrt(freeboardCap / (0.9 * Math.Sqrt(length))) * Math.Pow(length / 500f, 0.25) * bow);
+            seaboatAdj = seaboat * (float)Math.Sqrt(Math.Max(Math.Min(stabilityAdj, 1f), 0f));
+            v_seaboatBox.Text = seaboatAdj.ToString("n2");
+            finesea = seaboatAdj > 1.5f;
+            goodsea = seaboatAdj > 1.2f && !finesea;
+            badsea = seaboatAdj < 0.7f;
+            poorsea = seaboatAdj < 1f && !badsea;
         }
 
         private void steadinessAdjCalc() {
+            // A slow roll for her length makes a steady gun platform; the trim bar moves it from
+            // 0.5 times at 0 to 1.5 times at 100. 50 is average.
+            steadinessAdj = Math.Min(50f * rollPeriod / (0.9f * (float)Math.Sqrt(length)) * (0.5f + steadiness / 100f), 100f);
+            v_steadinessAdjBox.Text = steadinessAdj.ToString("n0");
+            steady = steadinessAdj >= 70f;
+            unsteady = steadinessAdj < 30f;
         }
 
         private void torpDeckSpaceCalc() {
+            // Deck tubes and reloads (locations 0 to 3) against the deck area; the torpedo
+            // weights are summed here too.
+            torpDeckSpace = ((torp1.locationChoice.SelectedIndex < 4 ? torp1.torpArea : 0f)
+                + (torp2.locationChoice.SelectedIndex < 4 ? torp2.torpArea : 0f)) / waterplaneArea;
+            v_torpDeckSpaceBox.Text = torpDeckSpace.ToString("p1");
+            torpsWeight = torp1.torpWeight + torp2.torpWeight;
+            pctTorpsWeight = percentCalc(torpsWeight, displacement);
+            roomAboveCalc();
+            hullWeightCalc();
         }
 
         private void torpHullSpaceCalc() {
+            // Submerged tubes and reloads (locations 4 to 8) against the displaced volume.
+            torpHullSpace = ((torp1.locationChoice.SelectedIndex >= 4 ? torp1.torpArea : 0f)
+                + (torp2.locationChoice.SelectedIndex >= 4 ? torp2.torpArea : 0f)) / (displacement * TON);
+            v_torpHullSpaceBox.Text = torpHullSpace.ToString("p1");
+            roomHullCalc();
         }
+        #endregion
 }
 }

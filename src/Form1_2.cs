@@ -791,50 +791,193 @@ public partial class Form1 : System.Windows.Forms.Form
 		return gun1Weight;
 	}
 
-        private void gun2WeightCalc() {
-        }
+    //==================================================================
+	private float gun2WeightCalc()
+	//==================================================================
+	{
+		gun2Weight = gunWeightCalc((float)gun2.calibre, gun2.calLength, gun2.barrels, dateAdjGun2, 
+                                   gun2.typeChoice.SelectedIndex, gun2.mountChoice.SelectedIndex, 
+                                   gun2.mountAdj, gun2.weightAdj);
+		gun2MountWeight = gunMountWeight;
+		gunsWeightCalc();
+		return gun2Weight;
+	}
 
-        private void gun3WeightCalc() {
-        }
+    //==================================================================
+	private float gun3WeightCalc()
+	//==================================================================
+	{
+		gun3Weight = gunWeightCalc((float)gun3.calibre, gun3.calLength, gun3.barrels, dateAdjGun3, 
+                                   gun3.typeChoice.SelectedIndex, gun3.mountChoice.SelectedIndex, 
+                                   gun3.mountAdj, gun3.weightAdj);
+		gun3MountWeight = gunMountWeight;
+		gunsWeightCalc();
+		return gun3Weight;
+	}
 
-        private void gun4WeightCalc() {
-        }
+    //==================================================================
+	private float gun4WeightCalc()
+	//==================================================================
+	{
+		gun4Weight = gunWeightCalc((float)gun4.calibre, gun4.calLength, gun4.barrels, dateAdjGun4, 
+                                   gun4.typeChoice.SelectedIndex, gun4.mountChoice.SelectedIndex, 
+                                   gun4.mountAdj, gun4.weightAdj);
+		gun4MountWeight = gunMountWeight;
+		gunsWeightCalc();
+		return gun4Weight;
+	}
 
-        private void gun5WeightCalc() {
-        }
+    //==================================================================
+	private float gun5WeightCalc()
+	//==================================================================
+	{
+		gun5Weight = gunWeightCalc((float)gun5.calibre, gun5.calLength, gun5.barrels, dateAdjGun5, 
+                                   gun5.typeChoice.SelectedIndex, gun5.mountChoice.SelectedIndex, 
+                                   gun5.mountAdj, gun5.weightAdj);
+		gun5MountWeight = gunMountWeight;
+		gunsWeightCalc();
+		return gun5Weight;
+	}
 
-        private void gunsWeightCalc() {
-        }
+    //==================================================================
+	private float gunWeightCalc(float calibre, float calLength, int barrels, float dateFactor, int gunType,
+		int mountType, float mountAdj, float weightAdj)
+	//==================================================================
+	{
+		// A barrel weighs with the cube of calibre and its length in calibres: a 12 in 45 cal
+		// breech loader is about 58 tons. Earlier guns, like their shells, take the date factor.
+		float[] typeFactor = { 0.9f, 1.0f, 1.05f, 1.1f, 1.15f, 1.2f, 0.6f };
+		gunWeight = 0.000746f * calibre * calibre * calibre * calLength * barrels * dateFactor
+			* typeFactor[System.Math.Max(gunType, 0)];
+		// The mount weighs 1.8 times its guns in a turret, less in open and lighter mounts
+		// (mountAdj) and in single-row multiple mounts (weightAdj); hoists add a tenth.
+		gunMountWeight = gunWeight * 1.8f * mountAdj * weightAdj * (mountType == 4 ? 1.1f : 1f);
+		return gunWeight;
+	}
 
-        private void gun1SuperCalc() {
-        }
+    //==================================================================
+	private void gunsWeightCalc()
+	//==================================================================
+	{
+		gunsUnfixedWeight = gun1Weight + gun2Weight + gun3Weight + gun4Weight + gun5Weight;
+		gunsWeight = gunsUnfixedWeight + gun1MountWeight + gun2MountWeight + gun3MountWeight + gun4MountWeight
+			+ gun5MountWeight;
+		// Guns, mounts and their armour weighted by how high each battery sits (gunNSuper).
+		gunsBorneWeight = (gun1Weight + gun1MountWeight + armWeightGun1) * gun1Super
+			+ (gun2Weight + gun2MountWeight + armWeightGun2) * gun2Super
+			+ (gun3Weight + gun3MountWeight + armWeightGun3) * gun3Super
+			+ (gun4Weight + gun4MountWeight + armWeightGun4) * gun4Super
+			+ (gun5Weight + gun5MountWeight + armWeightGun5) * gun5Super;
+		pctGunsWeight = percentCalc(gunsWeight, displacement);
+		v_gunsWeightBox.Text = gunsWeight.ToString("n0");
+		v_gunsUnfixedWeightBox.Text = gunsUnfixedWeight.ToString("n0");
+		gunWarningsAll();
+		roomAboveCalc();
+		hullWeightCalc();
+	}
 
-        private void gun2SuperCalc() {
-        }
+    //==================================================================
+	private void gun1SuperCalc()
+	//==================================================================
+	{
+		// Each raised gun sits a deck higher (two when double raised) and each hull gun a deck
+		// lower; gun1Super is the mean height factor of the battery, 1 on the freeboard deck.
+		gun1Super = gun1.barrels > 0 ? 1f + 0.3f * (gun1SuperG1Adj + gun1SuperG2Adj * (gun1.superSuperChk.Checked ? 2 : 1)
+			- gun1SubG1Adj - gun1SubG2Adj * (gun1.subSubChk.Checked ? 2 : 1)) / gun1.barrels : 1f;
+		// The freeboard of the deck the first group stands on, by layout (sides as centreline).
+		freeGun1 = new float[] { freeboard, freeFC, freeQD, freeFD, freeFD, freeFD, freeAD, freeAD, freeAD }[System.Math.Max(gun1.layoutG1Choice.SelectedIndex, 0) % 9];
+		armWeightGun1Calc();
+	}
 
-        private void gun3SuperCalc() {
-        }
+    //==================================================================
+	private void gun2SuperCalc()
+	//==================================================================
+	{
+		gun2Super = gun2.barrels > 0 ? 1f + 0.3f * (gun2SuperG1Adj + gun2SuperG2Adj * (gun2.superSuperChk.Checked ? 2 : 1)
+			- gun2SubG1Adj - gun2SubG2Adj * (gun2.subSubChk.Checked ? 2 : 1)) / gun2.barrels : 1f;
+		freeGun2 = new float[] { freeboard, freeFC, freeQD, freeFD, freeFD, freeFD, freeAD, freeAD, freeAD }[System.Math.Max(gun2.layoutG1Choice.SelectedIndex, 0) % 9];
+		armWeightGun2Calc();
+	}
 
-        private void gun4SuperCalc() {
-        }
+    //==================================================================
+	private void gun3SuperCalc()
+	//==================================================================
+	{
+		gun3Super = gun3.barrels > 0 ? 1f + 0.3f * (gun3SuperG1Adj + gun3SuperG2Adj * (gun3.superSuperChk.Checked ? 2 : 1)
+			- gun3SubG1Adj - gun3SubG2Adj * (gun3.subSubChk.Checked ? 2 : 1)) / gun3.barrels : 1f;
+		freeGun3 = new float[] { freeboard, freeFC, freeQD, freeFD, freeFD, freeFD, freeAD, freeAD, freeAD }[System.Math.Max(gun3.layoutG1Choice.SelectedIndex, 0) % 9];
+		armWeightGun3Calc();
+	}
 
-        private void gun5SuperCalc() {
-        }
+    //==================================================================
+	private void gun4SuperCalc()
+	//==================================================================
+	{
+		gun4Super = gun4.barrels > 0 ? 1f + 0.3f * (gun4SuperG1Adj + gun4SuperG2Adj * (gun4.superSuperChk.Checked ? 2 : 1)
+			- gun4SubG1Adj - gun4SubG2Adj * (gun4.subSubChk.Checked ? 2 : 1)) / gun4.barrels : 1f;
+		freeGun4 = new float[] { freeboard, freeFC, freeQD, freeFD, freeFD, freeFD, freeAD, freeAD, freeAD }[System.Math.Max(gun4.layoutG1Choice.SelectedIndex, 0) % 9];
+		armWeightGun4Calc();
+	}
 
-        private void magazineCalc() {
-        }
+    //==================================================================
+	private void gun5SuperCalc()
+	//==================================================================
+	{
+		gun5Super = gun5.barrels > 0 ? 1f + 0.3f * (gun5SuperG1Adj + gun5SuperG2Adj * (gun5.superSuperChk.Checked ? 2 : 1)
+			- gun5SubG1Adj - gun5SubG2Adj * (gun5.subSubChk.Checked ? 2 : 1)) / gun5.barrels : 1f;
+		freeGun5 = new float[] { freeboard, freeFC, freeQD, freeFD, freeFD, freeFD, freeAD, freeAD, freeAD }[System.Math.Max(gun5.layoutG1Choice.SelectedIndex, 0) % 9];
+		armWeightGun5Calc();
+	}
 
-        private void recoilCalc() {
-        }
+    //==================================================================
+	private void magazineCalc()
+	//==================================================================
+	{
+		// Shells for every barrel at the rounds per gun of its battery, with their charges at a
+		// third of the shell's weight, in tons.
+		magazine = (shellWeight1 * gun1.barrels * gun1.magazine + shellWeight2 * gun2.barrels * gun2.magazine
+			+ shellWeight3 * gun3.barrels * gun3.magazine + shellWeight4 * gun4.barrels * gun4.magazine
+			+ shellWeight5 * gun5.barrels * gun5.magazine) * 1.33f / POUND2TON;
+		v_magazineBox.Text = magazine.ToString("n0");
+		loadWeightCalc();
+		roomHullCalc();
+	}
 
-        private void shellDamageCalc() {
-        }
+    //==================================================================
+	private void recoilCalc()
+	//==================================================================
+	{
+		// The broadside's heel against displacement and beam, at the height of the deck; a trim
+		// towards steadiness (above 50) makes it worse.
+		recoil = broadside * (draught + freeboard) / (displacement * beamBulges) * (0.5f + steadiness / 100f);
+		v_recoilBox.Text = recoil.ToString("n2");
+	}
 
-        private void gunWarningsAll() {
-        }
+    //==================================================================
+	private void shellDamageCalc()
+	//==================================================================
+	{
+		// Hits of the main gun's shell needed to sink her, or of 6 in shells when there is none.
+		shellDamage = flotation / (gun1.barrels > 0 ? shellWeight1 : (float)(216.0 / 1.9830943211886));
+		v_shellDamageBox.Text = shellDamage.ToString("n1");
+	}
 
-        private float gunWeightCalc(float calibre, float calLength, int barrels, float dateFactor, int gunType, int mountType, float mountAdj, float weightAdj) {
-            return 0f;
-        }
+    //==================================================================
+	private void gunWarningsAll()
+	//==================================================================
+	{
+		// For each battery: its barrels must fill its mounts, and mounts need a location.
+		gunControl[] guns = { gun1, gun2, gun3, gun4, gun5 };
+		string[] batteries = { "Main Battery ", "2nd Battery ", "3rd Battery ", "4th Battery ", "5th Battery " };
+		for (int i = 0; i < guns.Length; i++)
+		{
+			gunLayoutWarning = batteries[i] + "guns do not match the guns per mount";
+			statusCheck(guns[i].barrels == 0
+				|| guns[i].barrels == guns[i].perMountG1 * guns[i].mountsG1 + guns[i].perMountG2 * guns[i].mountsG2, gunLayoutWarning);
+			gunLayoutWarning = batteries[i] + "mounts have no location";
+			statusCheck((guns[i].mountsG1 == 0 || guns[i].layoutG1Choice.SelectedIndex != 18)
+				&& (guns[i].mountsG2 == 0 || guns[i].layoutG2Choice.SelectedIndex != 18), gunLayoutWarning);
+		}
+	}
 }
 }
