@@ -332,6 +332,7 @@ namespace SpringSharp
                     sw.WriteLine(gun5.mountNumberG1.SelectedIndex);// lazyfix
                     sw.WriteLine(gun5.mountNumberG1.SelectedIndex);// lazyfix
                     sw.WriteLine(gun5.mountNumberG1.SelectedIndex);// lazyfix
+                    sw.WriteLine(gun5.mountNumberG1.SelectedIndex);// lazyfix
                     // The notes go last and use Write rather than WriteLine, so no line break is
                     // added after them. Notes can hold several lines, so a reader has to take
                     // everything from this point to the end of the file as the notes.

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -50,6 +52,48 @@ namespace WarshipDesign.Tests
 			MenuStrip strip = Get<Bar>("mainmenu").Controls.OfType<MenuStrip>().Single();
 			ToolStripMenuItem menu = strip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == top);
 			menu.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == item).PerformClick();
+		}
+
+		/// <summary>Raises a key on a control as the keyboard would, through its protected handler.</summary>
+		protected void Key(Control control, Keys keys, string handler = "OnKeyDown")
+		{
+			typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(keys) });
+		}
+
+		/// <summary>
+		/// Runs an action that opens modal windows and answers them: a file dialog gets the given
+		/// path and its OK button, a message box is closed and counted.
+		/// </summary>
+		protected int Answering(Action action, FileDialog dialog = null, string path = null)
+		{
+			int messages = 0;
+			var timer = new System.Windows.Forms.Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+				{
+					if (open.GetType().Name == "MessageBoxForm") { messages++; open.Close(); }
+				}
+				if (dialog == null) return;
+				ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+				if (name.FindForm() == null || !name.FindForm().Visible) return;
+				name.Text = path;
+				((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+			};
+			timer.Start();
+			try { action(); }
+			finally { timer.Stop(); }
+			return messages;
+		}
+
+		protected void Call(string method)
+		{
+			typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+		}
+
+		protected bool ItemVisible(string name)
+		{
+			return Get<DotNetBarManager>("dotNetBarManager1").GetItem(name).Visible;
 		}
 
 		/// <summary>The hull of the issues' example: 500 ft x 70 ft x 25 ft, block 0.55.</summary>
