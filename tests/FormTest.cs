@@ -8,6 +8,8 @@ using DevComponents.DotNetBar;
 using NUnit.Framework;
 using SpringSharp;
 
+[assembly: NUnit.Framework.Timeout(120000)]
+
 namespace WarshipDesign.Tests
 {
 	/// <summary>Opens Form1 the way Main does and reaches its controls and figures by name.</summary>
@@ -61,10 +63,11 @@ namespace WarshipDesign.Tests
 		}
 
 		/// <summary>
-		/// Runs an action that opens modal windows and answers them: a file dialog gets the given
-		/// path and its OK button, a message box is closed and counted.
+		/// Runs an action that opens modal windows and answers them: each file dialog given gets
+		/// the path that follows it and its OK button; a message box gets Yes where it asks, else
+		/// it is closed. Returns the number of message boxes.
 		/// </summary>
-		protected int Answering(Action action, FileDialog dialog = null, string path = null)
+		protected int Answering(Action action, params object[] dialogsAndPaths)
 		{
 			int messages = 0;
 			var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -72,13 +75,19 @@ namespace WarshipDesign.Tests
 			{
 				foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
 				{
-					if (open.GetType().Name == "MessageBoxForm") { messages++; open.Close(); }
+					if (open.GetType().Name != "MessageBoxForm" || !open.Visible) continue;
+					messages++;
+					Button yes = open.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+					if (yes != null) yes.PerformClick(); else open.Close();
 				}
-				if (dialog == null) return;
-				ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-				if (name.FindForm() == null || !name.FindForm().Visible) return;
-				name.Text = path;
-				((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+				for (int i = 0; i < dialogsAndPaths.Length; i += 2)
+				{
+					FileDialog dialog = (FileDialog)dialogsAndPaths[i];
+					ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+					if (name.FindForm() == null || !name.FindForm().Visible) continue;
+					name.Text = (string)dialogsAndPaths[i + 1];
+					((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+				}
 			};
 			timer.Start();
 			try { action(); }
@@ -86,9 +95,16 @@ namespace WarshipDesign.Tests
 			return messages;
 		}
 
-		protected void Call(string method)
+		protected string TempFile(string name)
 		{
-			typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "warship-" + name);
+			System.IO.File.Delete(file);
+			return file;
+		}
+
+		protected void Call(string method, params object[] arguments)
+		{
+			typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, arguments);
 		}
 
 		protected bool ItemVisible(string name)
@@ -103,6 +119,26 @@ namespace WarshipDesign.Tests
 			Type("beamBox", "70");
 			Type("draughtNormBox", "25");
 			Type("blockNormBox", "0.55");
+		}
+
+		/// <summary>The hull with freeboard, guns, armour and machinery: a complete battleship.</summary>
+		protected void EnterBattleship()
+		{
+			EnterHull();
+			foreach (string box in new[] { "freeStemBox", "freeFCAftBox", "freeFDForBox", "freeFDAftBox", "freeADForBox", "freeADAftBox", "freeQDForBox", "freeSternBox" })
+				Type(box, "20");
+			SpringSharp.gunControl gun = Get<SpringSharp.gunControl>("gun1");
+			gun.barrelsBox.Text = "8";
+			gun.calibreBox.Text = "12";
+			gun.mountsBox.Text = "4";
+			gun.mountNumberG1.SelectedIndex = 3;
+			gun.mountChoice.SelectedIndex = 3;
+			Type("armBeltMainBox", "10");
+			Type("armBeltMainLengthBox", "300");
+			Type("armBeltMainHeightBox", "10");
+			Type("speedMaxBox", "21");
+			Type("shaftsBox", "4");
+			Get<System.Windows.Forms.CheckBox>("chkTurbine").Checked = true;
 		}
 	}
 }

@@ -5,26 +5,6 @@ namespace WarshipDesign.Tests
 {
 	public class PerformanceTests : FormTest
 	{
-		/// <summary>The hull with freeboard, guns, armour and machinery: a complete battleship.</summary>
-		protected void EnterBattleship()
-		{
-			EnterHull();
-			foreach (string box in new[] { "freeStemBox", "freeFCAftBox", "freeFDForBox", "freeFDAftBox", "freeADForBox", "freeADAftBox", "freeQDForBox", "freeSternBox" })
-				Type(box, "20");
-			gunControl gun = Get<gunControl>("gun1");
-			gun.barrelsBox.Text = "8";
-			gun.calibreBox.Text = "12";
-			gun.mountsBox.Text = "4";
-			gun.mountNumberG1.SelectedIndex = 3;
-			gun.mountChoice.SelectedIndex = 3;
-			Type("armBeltMainBox", "10");
-			Type("armBeltMainLengthBox", "300");
-			Type("armBeltMainHeightBox", "10");
-			Type("speedMaxBox", "21");
-			Type("shaftsBox", "4");
-			Get<System.Windows.Forms.CheckBox>("chkTurbine").Checked = true;
-		}
-
 		[Test]
 		public void CompleteDesignShowsStabilityAndSeakeeping()
 		{

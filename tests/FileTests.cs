@@ -1,0 +1,63 @@
+using System.IO;
+using System.Windows.Forms;
+using NUnit.Framework;
+using SpringSharp;
+
+namespace WarshipDesign.Tests
+{
+	public class FileTests : FormTest
+	{
+		[Test]
+		public void SavedDesignOpensAgainFromTheCommandLineAndTheMenu()
+		{
+			EnterBattleship();
+			Type("shipNameBox", "Test Ship");
+			Type("addnotesBox", "First note\nSecond note");
+			Get<ComboBox>("scaleChoiceArmour").SelectedIndex = 1;
+			string file = TempFile("design.txt");
+			Answering(() => Menu("&File", "&Save data file"), Get<SaveFileDialog>("saveFile"), file);
+			Assert.IsTrue(File.Exists(file));
+			Assert.AreEqual("", Get<DevComponents.DotNetBar.DotNetBarManager>("dotNetBarManager1").Bars["statusBar"].Items["unsaved"].Text);
+
+			string[] figures = { "displacement", "hullWeight", "gunsWeight", "armWeight", "hpMaxSpeed", "stabilityAdj", "strengthComp" };
+			Form1 saved = form;
+			form = new Form1(file);
+			form.Show();
+			Application.DoEvents();
+			try
+			{
+				Assert.AreEqual("Test Ship", Shown("shipNameBox"));
+				Assert.AreEqual("First note\nSecond note", Shown("addnotesBox"));
+				Assert.AreEqual(1, Get<ComboBox>("scaleChoiceArmour").SelectedIndex);
+				Assert.AreEqual("8", Get<gunControl>("gun1").barrelsBox.Text);
+				Assert.IsTrue(Get<CheckBox>("chkTurbine").Checked);
+				foreach (string figure in figures)
+					Assert.AreEqual((float)typeof(Form1).GetField(figure, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(saved),
+						Figure(figure), System.Math.Abs(Figure(figure)) * 1e-5, figure);
+				Answering(() => Menu("&File", "Clear &all"));
+				Assert.AreEqual(0f, Figure("displacement"));
+				Answering(() => Menu("&File", "&Open data file"), Get<OpenFileDialog>("openFile"), file);
+				Assert.AreEqual("Test Ship", Shown("shipNameBox"));
+				Assert.AreEqual(Figure("displacement"), (float)typeof(Form1).GetField("displacement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(saved));
+			}
+			finally
+			{
+				Get<Form>("SidebarCom").Dispose();
+				form.Dispose();
+				form = saved;
+			}
+		}
+
+		[Test]
+		public void FileWithAnUnknownHeaderIsRefused()
+		{
+			EnterHull();
+			string file = TempFile("unknown.txt");
+			File.WriteAllText(file, "Some other program 1.0\nName\n");
+			int messages = Answering(() => Call("openFileCalc", file));
+			Assert.AreEqual(2, messages);
+			Assert.AreEqual("Enter ship name", Shown("shipNameBox"));
+			Assert.AreEqual(0f, Figure("displacement"));
+		}
+	}
+}
