@@ -157,6 +157,7 @@ namespace DevComponents.DotNetBar
 		public void EndInit() { }
 
 		private ToolStrip strip;
+		private bool stretch;
 
 		public Bar() { Items = new SubItemCollection(this); }
 
@@ -168,8 +169,14 @@ namespace DevComponents.DotNetBar
 		public int ItemSpacing { get; set; }
 		public SubItemCollection Items { get; private set; }
 		public Color SingleLineColor { get; set; }
-		public bool Stretch { get; set; }
 		public eDotNetBarStyle Style { get; set; }
+
+		/// <summary>A stretched bar fills the width it is docked in.</summary>
+		public bool Stretch
+		{
+			get { return stretch; }
+			set { stretch = value; if (value && Dock == DockStyle.None) Dock = DockStyle.Fill; }
+		}
 
 		public bool MenuBar
 		{
@@ -327,9 +334,10 @@ namespace DevComponents.DotNetBar
 		}
 	}
 
-	/// <summary>A button; its SubItems drop down from it on a right click.</summary>
+	/// <summary>A button; with SubItems, a click on its arrow at the right drops them down.</summary>
 	public class ButtonX : Button
 	{
+		private const int ArrowWidth = 14;
 		private ContextMenuStrip menu;
 
 		public ButtonX() { SubItems = new SubItemCollection(this); }
@@ -343,6 +351,20 @@ namespace DevComponents.DotNetBar
 		{
 			if (menu == null) { menu = new ContextMenuStrip(); ContextMenuStrip = menu; }
 			menu.Items.Add(item.View);
+		}
+
+		protected override void OnClick(EventArgs e)
+		{
+			if (menu != null && PointToClient(MousePosition).X >= Width - ArrowWidth) menu.Show(this, 0, Height);
+			else base.OnClick(e);
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			if (menu == null) return;
+			int x = Width - ArrowWidth / 2 - 3, y = Height / 2 - 1;
+			e.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(x, y), new Point(x + 6, y), new Point(x + 3, y + 3) });
 		}
 	}
 

@@ -124,6 +124,13 @@ namespace DevComponents.DotNetBar
 		public int SubItemsExpandWidth { get; set; }
 		public string Tooltip { get; set; }
 
+		/// <summary>Set last by the designer, so the shortcut added before it shows too.</summary>
+		public override string Text
+		{
+			get { return base.Text; }
+			set { base.Text = value; Show(); }
+		}
+
 		public bool Checked
 		{
 			get { return isChecked; }
@@ -157,6 +164,7 @@ namespace DevComponents.DotNetBar
 			item.Image = image != null ? image : icon != null ? icon.ToBitmap() : null;
 			item.ToolTipText = Tooltip;
 			if (ItemAlignment == eItemAlignment.Far) item.Alignment = ToolStripItemAlignment.Right;
+			if (Shortcuts.Count > 0) item.ShortcutKeyDisplayString = new KeysConverter().ConvertToString((Keys)Shortcuts[0]);
 		}
 
 		internal override ToolStripItem MakeView()
