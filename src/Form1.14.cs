@@ -774,6 +774,7 @@ namespace SpringSharp {
             v_dispStandardBox.Text = dispStandard.ToString("n0");
             v_dispMaxLoadBox.Text = v_displacementDeepBox.Text = dispMaxLoad.ToString("n0");
             v_blockDeepBox.Text = blockDeep.ToString("n3");
+            v_draughtDeepBox.Text = (scaleChoiceDimensions.SelectedIndex == 1 ? metricCalc(draughtDeep, "feet2metres") : draughtDeep).ToString("n2");
             hullWeightCalc();
         }
 
@@ -1003,6 +1004,7 @@ namespace SpringSharp {
             statusCheck(!tenderwarn, "Warning: Stability below 1.00 - excessive risk of capsizing");
             steadinessAdjCalc();
             seaboatCalc();
+            recoilCalc();
         }
 
         private void seaboatCalc() {
