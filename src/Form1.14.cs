@@ -768,13 +768,12 @@ namespace SpringSharp {
             dispLight = displacement - loadWeight;
             dispStandard = displacement - bunker;
             dispMaxLoad = displacement + bunker * 0.8f + displacement * 0.02f;
-            draughtDeep = draught + (dispMaxLoad - displacement) / (waterplaneArea / TON);
+            draughtCalc();
             blockDeep = dispMaxLoad / (length * beamBulges * draughtDeep / TON);
             v_dispLightBox.Text = dispLight.ToString("n0");
             v_dispStandardBox.Text = dispStandard.ToString("n0");
             v_dispMaxLoadBox.Text = v_displacementDeepBox.Text = dispMaxLoad.ToString("n0");
             v_blockDeepBox.Text = blockDeep.ToString("n3");
-            v_draughtDeepBox.Text = (scaleChoiceDimensions.SelectedIndex == 1 ? metricCalc(draughtDeep, "feet2metres") : draughtDeep).ToString("n2");
             hullWeightCalc();
         }
 
@@ -902,11 +901,10 @@ namespace SpringSharp {
         }
 
         private void hpCruiseCalc() {
-            // The same resistances as at top speed, at cruising speed.
-            float bow = bowChoice.SelectedIndex == 1 ? 0.95f : bowChoice.SelectedIndex == 2 ? 0.9f : 1f;
-            float cruise = Math.Min(speedCruise, speedMax);
-            hpCruise = (float)((0.0092 * wettedSurface * Math.Pow(cruise, 2.825) / 326.0 + 0.039 * displacement * cruise
-                * Math.Pow(cruise / Math.Sqrt(lengthEffect), 4) * Math.Pow(coSharp / 0.4, 2) * bow) / 0.55);
+            // The top speed resistances scaled to cruising speed: friction with its 2.825th power,
+            // wave-making with the fifth.
+            float ratio = speedMax > 0f ? Math.Min(speedCruise, speedMax) / speedMax : 0f;
+            hpCruise = (frictMax * (float)Math.Pow(ratio, 2.825) + waveMax * (float)Math.Pow(ratio, 5)) / 0.55f;
             v_hpCruiseBox.Text = hpCruise.ToString("n0");
             v_hpCruiseMetricBox.Text = metricCalc(hpCruise, "hp2kw").ToString("n0");
             bunkerCalc();
