@@ -690,7 +690,7 @@ namespace SpringSharp
             // Draw the image using the specified ImageAttributes.
             Rectangle rect = new Rectangle(0, 0, 260, 44);
             // Only a fixed 260x44 source area is drawn, at the origin of the panel.
-            g.DrawImage(bmp, rect, 0, 0, 260, 44, g.PageUnit, imageAttr);
+            g.DrawImage(bmp, rect, 0, 0, 260, 44, GraphicsUnit.Pixel, imageAttr);
         }
 
         // gun vertical layout

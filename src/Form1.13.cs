@@ -740,7 +740,7 @@ namespace SpringSharp
 			// drawn unscaled from its top-left corner. A larger picture would be cropped to that
 			// size.
 			Rectangle rect = new Rectangle(0, 0, 126, 44);
-            myg.DrawImage(image1, rect, 0, 0, 126, 44, myg.PageUnit, ia);		
+            myg.DrawImage(image1, rect, 0, 0, 126, 44, GraphicsUnit.Pixel, ia);		
 		}
 
         #endregion

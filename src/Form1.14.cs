@@ -829,7 +829,7 @@ namespace SpringSharp {
             float deckLoad = percentCalc(gunsBorneWeight + torpsWeight + miscWeightDeck + miscWeightAbove, displacement);
             strengthCross = structWeight / (1.7f * (float)Math.Sqrt(beamBulges * (draught + freeboard)) * (1f + deckLoad));
             v_strengthCrossBox.Text = strengthCross.ToString("n2");
-            strengthLongCalc();
+            superFactorLongCalc();
         }
 
         private void strengthLongCalc() {

@@ -11,6 +11,10 @@ namespace WarshipDesign.Tests
 		public void SavedDesignOpensAgainFromTheCommandLineAndTheMenu()
 		{
 			EnterBattleship();
+			gunControl gun = Get<gunControl>("gun1");
+			gun.layoutG1Choice.SelectedIndex = 0;
+			gun.armFaceBox.Text = "12";
+			gun.armBackBox.Text = "8";
 			Type("shipNameBox", "Test Ship");
 			Type("addnotesBox", "First note\nSecond note");
 			Get<ComboBox>("scaleChoiceArmour").SelectedIndex = 1;
@@ -19,7 +23,7 @@ namespace WarshipDesign.Tests
 			Assert.IsTrue(File.Exists(file));
 			Assert.AreEqual("", Get<DevComponents.DotNetBar.DotNetBarManager>("dotNetBarManager1").Bars["statusBar"].Items["unsaved"].Text);
 
-			string[] figures = { "displacement", "hullWeight", "gunsWeight", "armWeight", "hpMaxSpeed", "stabilityAdj", "strengthComp" };
+			string[] figures = { "displacement", "hullWeight", "gunsWeight", "armWeight", "hpMaxSpeed", "stabilityAdj", "strengthLong", "strengthComp" };
 			Form1 saved = form;
 			form = new Form1(file);
 			form.Show();

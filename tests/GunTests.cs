@@ -43,6 +43,25 @@ namespace WarshipDesign.Tests
 			Assert.Greater(Figure("gunsWeight"), weight);
 			Menu("&Report", "&Create");
 			StringAssert.Contains("Weight of broadside " + Figure("broadside").ToString("n0") + " lbs", Shown("reportBox"));
+
+			// Each battery button shows its battery on the Guns page, whose layout pictures paint.
+			System.Exception paintFailure = null;
+			System.Threading.ThreadExceptionEventHandler failed = (sender, e) => paintFailure = e.Exception;
+			Application.ThreadException += failed;
+			try
+			{
+				Get<DevComponents.DotNetBar.TabControl>("tabControl1").SelectedTab = Get<DevComponents.DotNetBar.TabItem>("stripGun");
+				string[] buttons = { "mainBatterybtn", "secBatterybtn", "thrBatterybtn", "fouBatterybtn", "fivBatterybtn" };
+				for (int battery = 1; battery <= 5; battery++)
+				{
+					Get<DevComponents.DotNetBar.ButtonItem>(buttons[battery - 1]).RaiseClick();
+					form.Refresh();
+					Application.DoEvents();
+					Assert.IsTrue(Get<gunControl>("gun" + battery).Visible);
+				}
+			}
+			finally { Application.ThreadException -= failed; }
+			Assert.IsNull(paintFailure);
 		}
 
 		[Test]
