@@ -12,15 +12,42 @@ namespace DevComponents.DotNetBar
 	public class StyleColor
 	{
 		private Color color = Color.Empty;
+		private eColorSchemePart part;
 		internal EventHandler Changed;
 
-		public eColorSchemePart ColorSchemePart { get; set; }
 		public int Alpha { get; set; }
+
+		public eColorSchemePart ColorSchemePart
+		{
+			get { return part; }
+			set { part = value; if (Changed != null) Changed(this, EventArgs.Empty); }
+		}
 
 		public Color Color
 		{
 			get { return color; }
 			set { color = value; if (Changed != null) Changed(this, EventArgs.Empty); }
+		}
+
+		/// <summary>
+		/// The colour set, else a plain system colour of the scheme part's role: bars dark with
+		/// light text, items and panels light with dark text.
+		/// </summary>
+		internal Color Shown
+		{
+			get
+			{
+				if (!color.IsEmpty) return color;
+				switch (part)
+				{
+					case eColorSchemePart.BarBackground: case eColorSchemePart.BarBackground2: return SystemColors.ControlDarkDark;
+					case eColorSchemePart.BarText: return SystemColors.ControlLightLight;
+					case eColorSchemePart.ItemPressedBackground: case eColorSchemePart.ItemPressedBackground2: return SystemColors.ControlLight;
+					case eColorSchemePart.PanelBackground: return SystemColors.Control;
+					case eColorSchemePart.ItemText: case eColorSchemePart.PanelText: return SystemColors.ControlText;
+					default: return color;
+				}
+			}
 		}
 	}
 
@@ -44,17 +71,27 @@ namespace DevComponents.DotNetBar
 		public Color ItemDesignTimeBorder { get; set; }
 	}
 
-	/// <summary>A panel whose Style's first back colour is its back colour.</summary>
+	/// <summary>A panel whose Style's first back colour and fore colour are its own, showing its Text.</summary>
 	public class PanelEx : Panel
 	{
 		public PanelEx()
 		{
 			Style = new PanelStyle();
-			Style.BackColor1.Changed = delegate { BackColor = Style.BackColor1.Color; };
+			Style.BackColor1.Changed = delegate { BackColor = Style.BackColor1.Shown; };
+			Style.ForeColor.Changed = delegate { ForeColor = Style.ForeColor.Shown; };
 		}
 
 		public bool AntiAlias { get; set; }
 		public PanelStyle Style { get; private set; }
+
+		/// <summary>The Text goes across the panel by the Style's alignment, centred from top to bottom.</summary>
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			using (StringFormat format = new StringFormat { Alignment = Style.Alignment, LineAlignment = StringAlignment.Center })
+			using (Brush brush = new SolidBrush(ForeColor))
+				e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+		}
 	}
 
 	public class TabControlPanel : PanelEx
