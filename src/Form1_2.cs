@@ -146,6 +146,7 @@ public partial class Form1 : System.Windows.Forms.Form
 		strengthCrossCalc();
 		recoilCalc();
 		flotationCalc();
+		armWeightDeckCalc(armDeckTypeChoice.SelectedIndex);
 		gun1SuperCalc();
 		gun2SuperCalc();
 		gun3SuperCalc();

@@ -59,7 +59,7 @@ namespace WarshipDesign.Tests
 		}
 
 		[Test]
-		public void EachDeckTypeGivesItsOwnWeight()
+		public void DeckWeightFollowsItsTypeAndTheForecastleLength()
 		{
 			EnterHull();
 			Type("armDeckBox", "3");
@@ -71,6 +71,10 @@ namespace WarshipDesign.Tests
 				weights.Add(Figure("armWeightDeck"));
 			}
 			Assert.AreEqual(7, weights.Count);
+			// A longer forecastle takes its thinner deck over more of the length, whenever it comes.
+			float deck = Figure("armWeightDeck");
+			Type("lengthFCBox", "40");
+			Assert.Less(Figure("armWeightDeck"), deck);
 		}
 	}
 }
