@@ -30,8 +30,8 @@ namespace SpringSharp
 				// The per-gun super calculation runs only after the new position has been stored,
 				// because it reads the gunN position fields.
 				this.gun1SuperCalc();
-				// Only gun group 1 triggers superFactorLongCalc, and it does so after
-				// gun1SuperCalc has updated that group's values.
+				// The layout runs superFactorLongCalc after gun1SuperCalc has updated that group's
+				// values; weight and displacement changes reach it through strengthCrossCalc.
 				this.superFactorLongCalc();
 			}
 			else if(sender == this.gun2.layoutG1Choice)
