@@ -70,17 +70,17 @@ namespace SpringSharp
 		{
 			if (dotNetBarManager1.Bars["statusBar"].Items["btnReport"].Visible == true)
 			{
-				dotNetBarManager1.Bars["statusBar"].Items["btnComplete"].Visible = true;
-				dotNetBarManager1.Bars["statusBar"].Items["btnReport"].Visible = false;
 				if (saveReport.ShowDialog() != DialogResult.Cancel)
 				{
+					dotNetBarManager1.Bars["statusBar"].Items["btnComplete"].Visible = true;
+					dotNetBarManager1.Bars["statusBar"].Items["btnReport"].Visible = false;
 					// The report is saved before the design, so both are written together on one
 					// confirmation.
 					reportBox.SaveFile(saveReport.FileName, RichTextBoxStreamType.RichText);
 					mnuSave_Click();
+					reportBoxMirror.ForeColor = Color.Black;
+					toolTip1.SetToolTip(this.reportBoxMirror, "Report up to date and saved");
 				}
-				reportBoxMirror.ForeColor = Color.Black;
-				toolTip1.SetToolTip(this.reportBoxMirror, "Report up to date and saved");
 			}
 		}
 
@@ -265,14 +265,14 @@ namespace SpringSharp
 			// While this flag is set, beamEnter leaves the bulge beam box alone, so rewriting the
 			// boxes here does not copy beam over beamBulges.
 			inDimChoice = true;
-			// The log weight choices 2 and 3 only set the weapon and armour scales. Dimensions
-			// then drop back to plain imperial (1) or metric (0), and every scale combo gets the
-			// same index.
-			if (scaleChoiceDimensions.SelectedIndex == 2) //imperial log weights
+			// The choices 2 ("all metric") and 3 ("all imperial") also set the gun, weapon and
+			// armour scales. Dimensions then drop back to plain metric (1) or feet (0), and every
+			// scale combo gets the same index.
+			if (scaleChoiceDimensions.SelectedIndex == 2) //all metric
 			{
 				scaleChoiceDimensions.SelectedIndex = gun1.scaleChoice.SelectedIndex = gun2.scaleChoice.SelectedIndex = gun3.scaleChoice.SelectedIndex = gun4.scaleChoice.SelectedIndex = gun5.scaleChoice.SelectedIndex = torp1.scaleChoice.SelectedIndex = torp2.scaleChoice.SelectedIndex = mine.scaleChoice.SelectedIndex = dc1.scaleChoice.SelectedIndex = dc2.scaleChoice.SelectedIndex = scaleChoiceArmour.SelectedIndex = 1;
 			}
-			if (scaleChoiceDimensions.SelectedIndex == 3) //metric log weights
+			if (scaleChoiceDimensions.SelectedIndex == 3) //all imperial
 			{
 				scaleChoiceDimensions.SelectedIndex = gun1.scaleChoice.SelectedIndex = gun2.scaleChoice.SelectedIndex = gun3.scaleChoice.SelectedIndex = gun4.scaleChoice.SelectedIndex = gun5.scaleChoice.SelectedIndex = torp1.scaleChoice.SelectedIndex = torp2.scaleChoice.SelectedIndex = mine.scaleChoice.SelectedIndex = dc1.scaleChoice.SelectedIndex = dc2.scaleChoice.SelectedIndex = scaleChoiceArmour.SelectedIndex = 0;
 			}
@@ -436,7 +436,8 @@ namespace SpringSharp
 				blockBtnX.Text = displacementNormBox.Text;
 				blockNormBox.Enabled = true;
 				blockNormBox.Focus();
-				displacementNormBox.Enabled = coBlockStart = true;
+				displacementNormBox.Enabled = false;
+				coBlockStart = true;
 			}
 		}
 
@@ -679,7 +680,8 @@ namespace SpringSharp
 		{
 			// The image is 494 × 156 pixels with a steel blue background filled before the drawing
 			// is added.
-			Image bitmapFreeboard = new Bitmap(494, 156, CreateGraphics());
+			Graphics formGraphics = CreateGraphics();
+			Image bitmapFreeboard = new Bitmap(494, 156, formGraphics);
 			Graphics g = Graphics.FromImage(bitmapFreeboard);
 			g.CompositingQuality = CompositingQuality.HighQuality;
 			g.FillRectangle(Brushes.SteelBlue, g.VisibleClipBounds);
@@ -690,6 +692,9 @@ namespace SpringSharp
 			{
 				bitmapFreeboard.Save(picSave.FileName);
 			}
+			g.Dispose();
+			bitmapFreeboard.Dispose();
+			formGraphics.Dispose();
 		}
 
 		//#########################################################################################################################################

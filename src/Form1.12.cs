@@ -23,7 +23,7 @@ namespace SpringSharp
                     gun1.calibreBox.Text = metricCalc(gun1.calibre, "inch2mm").ToString();
                 
                 else if (gun1.scaleChoice.SelectedIndex == 1 && inOpenMenu)
-                    this.gunCalibreEnter(gun1.calibreBox.Text, e);
+                    this.gunCalibreEnter(gun1.calibreBox, e);
                 
                 else gun1.calibreBox.Text = gun1.calibre.ToString();
             }
@@ -36,7 +36,7 @@ namespace SpringSharp
                     gun2.calibreBox.Text = metricCalc(gun2.calibre, "inch2mm").ToString();
 
                 else if (gun2.scaleChoice.SelectedIndex == 1 && inOpenMenu)
-                    this.gunCalibreEnter(gun2.calibreBox.Text, e);
+                    this.gunCalibreEnter(gun2.calibreBox, e);
                 
                 else gun2.calibreBox.Text = gun2.calibre.ToString();
             }
@@ -49,7 +49,7 @@ namespace SpringSharp
                     gun3.calibreBox.Text = metricCalc(gun3.calibre, "inch2mm").ToString();
                 
                 else if (gun3.scaleChoice.SelectedIndex == 1 && inOpenMenu)
-                    this.gunCalibreEnter(gun3.calibreBox.Text, e);
+                    this.gunCalibreEnter(gun3.calibreBox, e);
 
                 else gun3.calibreBox.Text = gun3.calibre.ToString();
             }
@@ -62,7 +62,7 @@ namespace SpringSharp
                     gun4.calibreBox.Text = metricCalc(gun4.calibre, "inch2mm").ToString();
 
                 else if (gun4.scaleChoice.SelectedIndex == 1 && inOpenMenu)
-                    this.gunCalibreEnter(gun4.calibreBox.Text, e);
+                    this.gunCalibreEnter(gun4.calibreBox, e);
 
                 else gun4.calibreBox.Text = gun4.calibre.ToString();
             }
@@ -75,7 +75,7 @@ namespace SpringSharp
                     gun5.calibreBox.Text = metricCalc(gun5.calibre, "inch2mm").ToString();
                 
                 else if (gun5.scaleChoice.SelectedIndex == 1 && inOpenMenu)
-                    this.gunCalibreEnter(gun5.calibreBox.Text, e);
+                    this.gunCalibreEnter(gun5.calibreBox, e);
                 
                 else gun5.calibreBox.Text = gun5.calibre.ToString();
             }
@@ -691,6 +691,8 @@ namespace SpringSharp
             Rectangle rect = new Rectangle(0, 0, 260, 44);
             // Only a fixed 260x44 source area is drawn, at the origin of the panel.
             g.DrawImage(bmp, rect, 0, 0, 260, 44, GraphicsUnit.Pixel, imageAttr);
+            bmp.Dispose();
+            imageAttr.Dispose();
         }
 
         // gun vertical layout

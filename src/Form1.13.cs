@@ -505,63 +505,62 @@ namespace SpringSharp
 					else
 					{
 						//Main Belt
-						this.armBeltMainEnter(this.armBeltMainBox.Text, e);
-						// The box text is passed as sender. armBeltMainEnter compares the sender
-						// with the box controls, so a string never matches any branch. Only the
-						// trailing armWeightBeltMainCalc runs.
-						this.armBeltMainEnter(this.armBeltMainLengthBox.Text, e);
-						this.armBeltMainEnter(this.armBeltMainHeightBox.Text, e);
+						// Each box is passed as sender, so its handler reads the loaded text back
+						// from millimetres and metres into the stored fields.
+						this.armBeltMainEnter(this.armBeltMainBox, e);
+						this.armBeltMainEnter(this.armBeltMainLengthBox, e);
+						this.armBeltMainEnter(this.armBeltMainHeightBox, e);
 
 						//End Belts
-						this.armBeltEndsEnter(this.armBeltEndsBox.Text, e);
-						this.armBeltEndsEnter(this.armBeltEndsLengthBox.Text, e);
-						this.armBeltEndsEnter(this.armBeltEndsHeightBox.Text, e);
+						this.armBeltEndsEnter(this.armBeltEndsBox, e);
+						this.armBeltEndsEnter(this.armBeltEndsLengthBox, e);
+						this.armBeltEndsEnter(this.armBeltEndsHeightBox, e);
 
 						//Upper Belt
-						this.armBeltUpperEnter(this.armBeltUpperBox.Text, e);
-						this.armBeltUpperEnter(this.armBeltUpperLengthBox.Text, e);
-						this.armBeltUpperEnter(this.armBeltUpperHeightBox.Text, e);
+						this.armBeltUpperEnter(this.armBeltUpperBox, e);
+						this.armBeltUpperEnter(this.armBeltUpperLengthBox, e);
+						this.armBeltUpperEnter(this.armBeltUpperHeightBox, e);
 
 						//Bulkheads
-						this.armBulkheadEnter(this.armBulkheadBox.Text, e);
-						this.armBulkheadEnter(this.armBulkheadLengthBox.Text, e);
-						this.armBulkheadEnter(this.armBulkheadHeightBox.Text, e);
-						this.armBulkheadEnter(this.armBulkheadVoidBox.Text, e);
+						this.armBulkheadEnter(this.armBulkheadBox, e);
+						this.armBulkheadEnter(this.armBulkheadLengthBox, e);
+						this.armBulkheadEnter(this.armBulkheadHeightBox, e);
+						this.armBulkheadEnter(this.armBulkheadVoidBox, e);
 
 						//Bulges
-						this.armBulgeEnter(this.armBulgeBox.Text, e);
-						this.armBulgeEnter(this.armBulgeLengthBox.Text, e);
-						this.armBulgeEnter(this.armBulgeHeightBox.Text, e);
+						this.armBulgeEnter(this.armBulgeBox, e);
+						this.armBulgeEnter(this.armBulgeLengthBox, e);
+						this.armBulgeEnter(this.armBulgeHeightBox, e);
 
 						//Gun Faces
-						this.armFaceEnter(this.gun1.armFaceBox.Text, e);
-						this.armFaceEnter(this.gun2.armFaceBox.Text, e);
-						this.armFaceEnter(this.gun3.armFaceBox.Text, e);
-						this.armFaceEnter(this.gun4.armFaceBox.Text, e);
-						this.armFaceEnter(this.gun5.armFaceBox.Text, e);
+						this.armFaceEnter(this.gun1.armFaceBox, e);
+						this.armFaceEnter(this.gun2.armFaceBox, e);
+						this.armFaceEnter(this.gun3.armFaceBox, e);
+						this.armFaceEnter(this.gun4.armFaceBox, e);
+						this.armFaceEnter(this.gun5.armFaceBox, e);
 
 						//Gun Backs
-						this.armBackEnter(this.gun1.armBackBox.Text, e);
-						this.armBackEnter(this.gun2.armBackBox.Text, e);
-						this.armBackEnter(this.gun3.armBackBox.Text, e);
-						this.armBackEnter(this.gun4.armBackBox.Text, e);
-						this.armBackEnter(this.gun5.armBackBox.Text, e);
+						this.armBackEnter(this.gun1.armBackBox, e);
+						this.armBackEnter(this.gun2.armBackBox, e);
+						this.armBackEnter(this.gun3.armBackBox, e);
+						this.armBackEnter(this.gun4.armBackBox, e);
+						this.armBackEnter(this.gun5.armBackBox, e);
 
 						//Gun Bottoms
-						this.armBottomEnter(this.gun1.armBottomBox.Text, e);
-						this.armBottomEnter(this.gun2.armBottomBox.Text, e);
-						this.armBottomEnter(this.gun3.armBottomBox.Text, e);
-						this.armBottomEnter(this.gun4.armBottomBox.Text, e);
-						this.armBottomEnter(this.gun5.armBottomBox.Text, e);
+						this.armBottomEnter(this.gun1.armBottomBox, e);
+						this.armBottomEnter(this.gun2.armBottomBox, e);
+						this.armBottomEnter(this.gun3.armBottomBox, e);
+						this.armBottomEnter(this.gun4.armBottomBox, e);
+						this.armBottomEnter(this.gun5.armBottomBox, e);
 
 						//Main Deck
-						this.armDeckEnter(this.armDeckBox.Text, e);
-						this.armDeckEnter(this.armDeckFCBox.Text, e);
-						this.armDeckEnter(this.armDeckQDBox.Text, e);
+						this.armDeckEnter(this.armDeckBox, e);
+						this.armDeckEnter(this.armDeckFCBox, e);
+						this.armDeckEnter(this.armDeckQDBox, e);
 
 						//CT
-						this.armCTEnter(this.armCTForBox.Text, e);
-						this.armCTEnter(this.armCTAftBox.Text, e);
+						this.armCTEnter(this.armCTForBox, e);
+						this.armCTEnter(this.armCTAftBox, e);
 					}
 				}
 				else
@@ -741,6 +740,8 @@ namespace SpringSharp
 			// size.
 			Rectangle rect = new Rectangle(0, 0, 126, 44);
             myg.DrawImage(image1, rect, 0, 0, 126, 44, GraphicsUnit.Pixel, ia);		
+            image1.Dispose();
+            ia.Dispose();
 		}
 
         #endregion

@@ -172,7 +172,7 @@ namespace SpringSharp
                     }
 
                     if ((mountChoice > 2 && mountChoice < 6)
-                        && superMountG2 < mountsG2 + mountsG2 - superMountG2
+                        && superMountG2 < mountsG1 + mountsG2 - superMountG1
                         && layoutG2Choice != 0 && layoutG2Choice != 4 && layoutG2Choice != 7
                         && layoutG2Choice != 9 && layoutG2Choice != 13 && layoutG2Choice != 16
                         && layoutG2Choice != 18)

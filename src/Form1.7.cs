@@ -388,7 +388,7 @@ namespace SpringSharp
 				//allow the statusCheck method to be called
 				statusCheck(true,"Error : Input value must be integer");
 				//validInt is a global variable
-				if (checkString != "") validInt=Int32.Parse(checkString);
+				validInt = checkString != "" ? Int32.Parse(checkString) : 0;
 			}
 			//input wasn't an integer but a string so error status bar message
 			catch
@@ -424,7 +424,7 @@ namespace SpringSharp
 				//allow the statusCheck method to be called
 				statusCheck(true,"Error : Input value must be floating point");
 				//validFp is a global variable
-				if (checkString != "") validFp=float.Parse(checkString); 
+				validFp = checkString != "" ? float.Parse(checkString) : 0;
 			}
 			//input wasn't a float point number but a string so error status bar message
 			catch
@@ -466,7 +466,7 @@ namespace SpringSharp
 				//allow the statusCheck method to be called
 				statusCheck(true,"Error : Input value must be floating point");
 				//validFp is a global variable
-				if (checkString != "") validFp=float.Parse(checkString); 
+				validFp = checkString != "" ? float.Parse(checkString) : 0;
 			}
 			//input wasn't a float point number but a string so error status bar message
 			catch

@@ -425,7 +425,9 @@ namespace SpringSharp
 		    if (item.Name == "mnuBold")
 		    {
 			    // Each style toggle removes or adds only its own flag. Style & ~(Style & Bold)
-			    // clears Bold and keeps italic, underline and strikeout as they were.
+			    // clears Bold and keeps italic, underline and strikeout as they were. A selection
+			    // over differently formatted text has no one font and starts from the box's font.
+			    if (reportBox.SelectionFont == null) reportBox.SelectionFont = reportBox.Font;
 			    if (reportBox.SelectionFont.Bold)
 			    {
 				    reportBox.SelectionFont = 
@@ -441,6 +443,7 @@ namespace SpringSharp
 		    }
 		    if (item.Name == "mnuItalic")
 		    {
+			    if (reportBox.SelectionFont == null) reportBox.SelectionFont = reportBox.Font;
 			    if (reportBox.SelectionFont.Italic)
 			    {
 				    reportBox.SelectionFont = 
@@ -456,6 +459,7 @@ namespace SpringSharp
 		    }
 		    if (item.Name == "mnuUnderline")
 		    {
+			    if (reportBox.SelectionFont == null) reportBox.SelectionFont = reportBox.Font;
 			    if (reportBox.SelectionFont.Underline)
 			    {
 				    reportBox.SelectionFont = 
@@ -471,6 +475,7 @@ namespace SpringSharp
 		    }
 		    if (item.Name == "mnuStrikethru")
 		    {
+			    if (reportBox.SelectionFont == null) reportBox.SelectionFont = reportBox.Font;
 			    if (reportBox.SelectionFont.Strikeout)
 			    {
 				    reportBox.SelectionFont = 

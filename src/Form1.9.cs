@@ -78,10 +78,11 @@ namespace SpringSharp
                 // the user's. Version 2 lines are used exactly as read.
                 if ((text.Substring(0x15, 1) != usersDecimal) && (num2 == 3f))
                 {
-                    // Only the first loopCounter lines are converted. The notes read by ReadToEnd
-                    // are left as written. A line missing because the file ended early is null,
-                    // and calling Replace on it throws.
-                    for (var j = 0; j < this.loopCounter; j++)
+                    // Only the number lines after the ship's name, country and type (lines 0 to
+                    // 2) up to loopCounter are converted; those texts and the notes read by
+                    // ReadToEnd are left as written. A line missing because the file ended early
+                    // is null, and calling Replace on it throws.
+                    for (var j = 3; j < this.loopCounter; j++)
                     {
                         if (usersDecimal == ",")
                         {

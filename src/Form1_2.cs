@@ -365,6 +365,7 @@ public partial class Form1 : System.Windows.Forms.Form
 				graphic.DrawLine(scalePen, hullPts[1].X, 23, hullPts[1].X - feet2pixels(32.8084f), 23);
 				graphic.DrawString("10 metres", new System.Drawing.Font("Tahoma", 7f), System.Drawing.Brushes.White, (float)(hullPts[1].X - feet2pixels(32.8084f) - 2), 11f);
 			}
+			scalePen.Dispose();
 		}
 		else
 		{
@@ -547,6 +548,7 @@ public partial class Form1 : System.Windows.Forms.Form
 		graphic.DrawString("Aft\ndeck", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, (float)(hullPts[6].X - 40), (float)(hullPts[6].Y - 30));
 		graphic.DrawRectangle(System.Drawing.Pens.White, 10, 10, 474, 134);
 		graphic.DrawRectangle(System.Drawing.Pens.White, 448, 135, 36, 9);
+		dashPen.Dispose(); outlinePen.Dispose(); highlightPen.Dispose(); arrowPen.Dispose();
 	}
 	
     //==================================================================

@@ -1000,18 +1000,14 @@ namespace SpringSharp
 		}
 
 		/// <summary>
-		/// integerCheck and fpCheck store into the public fields validInt and validFp. Empty input
-		/// leaves the field as it was, so an empty box returns whatever the last parse produced,
-		/// not zero. Unparseable text sets the field to zero.
+		/// integerCheck and fpCheck store into the public fields validInt and validFp. An empty
+		/// box and unparseable text both set the field to zero.
 		/// </summary>
 		private int integerCheck(string checkString)
 		{
 			try
 			{
-				if (checkString != "")
-				{
-					validInt = int.Parse(checkString);
-				}
+				validInt = checkString != "" ? int.Parse(checkString) : 0;
 			}
 			catch
 			{
@@ -1024,10 +1020,7 @@ namespace SpringSharp
 		{
 			try
 			{
-				if (checkString != "")
-				{
-					validFp = float.Parse(checkString);
-				}
+				validFp = checkString != "" ? float.Parse(checkString) : 0.0F;
 			}
 			catch
 			{

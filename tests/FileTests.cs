@@ -43,6 +43,17 @@ namespace WarshipDesign.Tests
 				Answering(() => Menu("&File", "&Open data file"), Get<OpenFileDialog>("openFile"), file);
 				Assert.AreEqual("Test Ship", Shown("shipNameBox"));
 				Assert.AreEqual(Figure("displacement"), (float)typeof(Form1).GetField("displacement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(saved));
+
+				// The same design saved where the decimal mark is the other one opens with its texts as typed.
+				string[] lines = File.ReadAllLines(file);
+				lines[0] = "SpringSharp Version 3" + (lines[0][21] == '.' ? ",0" : ".0");
+				for (int i = 4; i <= 280; i++)
+					lines[i] = lines[i].Replace('.', ' ').Replace(',', '.').Replace(' ', ',');
+				string other = TempFile("design-other-mark.txt");
+				File.WriteAllLines(other, lines);
+				Answering(() => Menu("&File", "&Open data file"), Get<OpenFileDialog>("openFile"), other);
+				Assert.AreEqual("Test Ship", Shown("shipNameBox"));
+				Assert.AreEqual(Figure("displacement"), (float)typeof(Form1).GetField("displacement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(saved));
 			}
 			finally
 			{

@@ -64,8 +64,8 @@ namespace WarshipDesign.Tests
 
 		/// <summary>
 		/// Runs an action that opens modal windows and answers them: each file dialog given gets
-		/// the path that follows it and its OK button; a message box gets Yes where it asks, else
-		/// it is closed. Returns the number of message boxes.
+		/// the path that follows it and its OK button, or its Cancel button for a null path; a
+		/// message box gets Yes where it asks, else it is closed. Returns the number of message boxes.
 		/// </summary>
 		protected int Answering(Action action, params object[] dialogsAndPaths)
 		{
@@ -85,8 +85,9 @@ namespace WarshipDesign.Tests
 					FileDialog dialog = (FileDialog)dialogsAndPaths[i];
 					ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
 					if (name.FindForm() == null || !name.FindForm().Visible) continue;
-					name.Text = (string)dialogsAndPaths[i + 1];
-					((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+					string path = (string)dialogsAndPaths[i + 1];
+					name.Text = path ?? "";
+					((Button)typeof(FileDialog).GetField(path == null ? "cancelButton" : "openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
 				}
 			};
 			timer.Start();

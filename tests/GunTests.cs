@@ -71,6 +71,24 @@ namespace WarshipDesign.Tests
 			Get<gunControl>("gun2").calibreBox.Text = "6";
 			Assert.AreEqual(0f, Figure("gun2Weight"));
 			Assert.AreEqual(0f, Figure("gunsWeight"));
+			gunControl gun = MainBattery();
+			gun.barrelsBox.Text = gun.calibreBox.Text = "";
+			Assert.AreEqual(0, gun.barrels);
+			Assert.AreEqual(0f, gun.calibre);
+			Assert.AreEqual(0f, Figure("gunsWeight"));
+		}
+
+		[Test]
+		public void RaisedMountsOfTheSecondGroupFireOverTheFirst()
+		{
+			EnterHull();
+			gunControl gun = MainBattery("10");
+			gun.mountsBox.Text = "5";
+			gun.superMountG1Box.Text = "0";
+			gun.mountNumberG2.SelectedIndex = 3;
+			gun.superMountG2Box.Text = "1";
+			Menu("&Report", "&Create");
+			StringAssert.Contains("raised mount - superfiring", Shown("reportBox"));
 		}
 
 		[Test]

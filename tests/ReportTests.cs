@@ -18,6 +18,9 @@ namespace WarshipDesign.Tests
 			Assert.AreEqual(Shown("reportBox"), Shown("reportBoxMirror"));
 			Assert.IsTrue(ItemVisible("btnReport"));
 			string report = TempFile("report.rtf"), design = TempFile("report-design.txt");
+			Answering(() => Menu("&Report", "&Save report"), Get<SaveFileDialog>("saveReport"), null);
+			Assert.IsTrue(ItemVisible("btnReport"));
+			Assert.IsFalse(ItemVisible("btnComplete"));
 			Answering(() => Menu("&Report", "&Save report"), Get<SaveFileDialog>("saveReport"), report, Get<SaveFileDialog>("saveFile"), design);
 			StringAssert.StartsWith("{\\rtf", File.ReadAllText(report));
 			StringAssert.StartsWith("SpringSharp Version 3", File.ReadAllText(design));
@@ -52,6 +55,9 @@ namespace WarshipDesign.Tests
 			Assert.AreEqual(HorizontalAlignment.Center, box.SelectionAlignment);
 			Menu("&Report", "Align &Right");
 			Assert.AreEqual(HorizontalAlignment.Right, box.SelectionAlignment);
+			box.Select(10, 40);
+			Menu("&Report", "&Bold");
+			Assert.IsTrue(box.SelectionFont.Bold);
 			box.Select(0, 6);
 			string start = box.SelectedText;
 			Menu("&Edit", "Cut");

@@ -127,6 +127,11 @@ namespace WarshipDesign.Tests
 			Assert.AreEqual("Error : Input value must be positive", Status);
 			Type("speedMaxBox", "21");
 			StringAssert.StartsWith("OK", Status);
+			Type("lengthWLBox", "");
+			Assert.AreEqual(0f, Figure("length"));
+			Type("shaftsBox", "4");
+			Type("shaftsBox", "");
+			Assert.AreEqual(0, Get<int>("screws"));
 		}
 	}
 }

@@ -376,6 +376,7 @@ namespace DevComponents.DotNetBar
 	{
 		private const int ArrowWidth = 14;
 		private ContextMenuStrip menu;
+		private bool onArrow;
 
 		public ButtonX() { SubItems = new SubItemCollection(this); }
 
@@ -390,9 +391,21 @@ namespace DevComponents.DotNetBar
 			menu.Items.Add(item.View);
 		}
 
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			onArrow = menu != null && e.X >= Width - ArrowWidth;
+			base.OnMouseDown(e);
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			onArrow = false;
+		}
+
 		protected override void OnClick(EventArgs e)
 		{
-			if (menu != null && PointToClient(MousePosition).X >= Width - ArrowWidth) menu.Show(this, 0, Height);
+			if (onArrow) menu.Show(this, 0, Height);
 			else base.OnClick(e);
 		}
 
