@@ -17,66 +17,66 @@ namespace SpringSharp
             // the refused and the loaded paths.
             this.inOpenMenu = true;
             this.scaleChoiceDimensions.SelectedIndex = this.bowChoice.SelectedIndex = this.sternChoice.SelectedIndex = this.gun1.scaleChoice.SelectedIndex = this.gun2.scaleChoice.SelectedIndex = this.gun3.scaleChoice.SelectedIndex = this.gun4.scaleChoice.SelectedIndex = this.gun5.scaleChoice.SelectedIndex = this.torp1.scaleChoice.SelectedIndex = this.torp2.scaleChoice.SelectedIndex = this.mine.scaleChoice.SelectedIndex = this.dc1.scaleChoice.SelectedIndex = this.dc2.scaleChoice.SelectedIndex = this.scaleChoiceArmour.SelectedIndex = 0;
-            var file2 = File.OpenText(file);
-            var text = file2.ReadLine();
-            // num2 is the file format: 3 is current, 2 is the older format, 1 is the SpringStyle
+            var reader = File.OpenText(file);
+            var header = reader.ReadLine();
+            // version is the file format: 3 is current, 2 is the older format, 1 is the SpringStyle
             // files and 0 is an unknown header. Only 2 and 3 are loaded.
-            var num2 = 3f;
+            var version = 3;
             // The header records the saver's decimal mark, so "3.0" and "3,0" are both current. A
-            // null header from an empty file matches nothing here, falls through to num2 = 0 and
+            // null header from an empty file matches nothing here, falls through to version = 0 and
             // is refused below.
-            if (text != "SpringSharp Version 3.0" && text != "SpringSharp Version 3,0")
+            if (header != "SpringSharp Version 3.0" && header != "SpringSharp Version 3,0")
             {
                 MessageBox.Show("This file was saved in another version of SpringSharp.\r\n To keep the current file format save the changes using a different name", "SpringSharp", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                if ((text == "SpringStyle Version 1.0") || (text == "SpringStyle Version 1.1"))
+                if ((header == "SpringStyle Version 1.0") || (header == "SpringStyle Version 1.1"))
                 {
-                    num2 = 1f;
+                    version = 1;
                 }
-                else if (text == "SpringSharp Version 2.0")
+                else if (header == "SpringSharp Version 2.0")
                 {
-                    num2 = 2f;
+                    version = 2;
                 }
                 else
                 {
-                    num2 = 0f;
+                    version = 0;
                 }
             }
             // Formats below 2 are refused after the warning above has already been shown. The
             // reader is closed here because this path never reaches the Close call below. The
             // end-of-method refresh still runs on the cleared form.
-            if (num2 < 2f)
+            if (version < 2)
             {
-                file2.Close();
+                reader.Close();
                 MessageBox.Show("Sorry, This file format is no longer supported\r\nThere are too many differences. It will be quicker to recreate the ship from scratch", "SpringSharp", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
-                // The array always holds 0x118 (280) entries. A version 2 file supplies only the
-                // first 0x88 (136) lines, so any index of 136 or more is read only under a num2 >
-                // 2 or num2 != 2 test. Otherwise it would be null or out of the file's range.
-                string[] strArray = new string[0x118];
-                if (num2 == 2f)
+                // The array always holds 280 entries. A version 2 file supplies only the
+                // first 136 lines, so any index of 136 or more is read only under a version >
+                // 2 or version != 2 test. Otherwise it would be null or out of the file's range.
+                string[] lines = new string[280];
+                if (version == 2)
                 {
-                    this.loopCounter = 0x88;
+                    this.loopCounter = 136;
                 }
                 else
                 {
-                    this.loopCounter = 0x118;
+                    this.loopCounter = 280;
                 }
                 // Lines are positional and carry no keys, so every index below maps to one fixed
                 // field. Inserting or reordering lines would shift every later field.
                 for (var i = 0; i < this.loopCounter; i++)
                 {
-                    strArray[i] = file2.ReadLine();
+                    lines[i] = reader.ReadLine();
                 }
                 // Everything after the fixed block is the free-text notes, line breaks included.
-                this.addnotesBox.Text = file2.ReadToEnd();
-                file2.Close();
-                // Index 0x15 (21) is the separator character in the header "SpringSharp Version
+                this.addnotesBox.Text = reader.ReadToEnd();
+                reader.Close();
+                // Index 21 is the separator character in the header "SpringSharp Version
                 // 3.0", where "3" sits at index 20. It is the decimal mark of the machine that
                 // saved the file. Conversion only runs for version 3 files whose mark differs from
                 // the user's. Version 2 lines are used exactly as read.
-                if ((text.Substring(0x15, 1) != usersDecimal) && (num2 == 3f))
+                if ((header.Substring(21, 1) != usersDecimal) && (version == 3))
                 {
                     // Only the number lines after the ship's name, country and type (lines 0 to
                     // 2) up to loopCounter are converted; those texts and the notes read by
@@ -90,52 +90,51 @@ namespace SpringSharp
                             // and "." trade places without clobbering each other. For example,
                             // "1.234,5" becomes "1 234,5", then "1 234.5", then "1,234.5". The
                             // same swap runs in reverse in the other branch.
-                            strArray[j] = strArray[j].Replace(char.Parse(","), char.Parse(" "));
-                            strArray[j] = strArray[j].Replace(char.Parse("."), char.Parse(","));
-                            strArray[j] = strArray[j].Replace(char.Parse(" "), char.Parse("."));
+                            lines[j] = lines[j].Replace(',', ' ');
+                            lines[j] = lines[j].Replace('.', ',');
+                            lines[j] = lines[j].Replace(' ', '.');
                         }
                         else
                         {
-                            strArray[j] = strArray[j].Replace(char.Parse("."), char.Parse(" "));
-                            strArray[j] = strArray[j].Replace(char.Parse(","), char.Parse("."));
-                            strArray[j] = strArray[j].Replace(char.Parse(" "), char.Parse(","));
+                            lines[j] = lines[j].Replace('.', ' ');
+                            lines[j] = lines[j].Replace(',', '.');
+                            lines[j] = lines[j].Replace(' ', ',');
                         }
                     }
                 }
-                this.shipNameBox.Text = strArray[0];
-                this.shipCountryBox.Text = strArray[1];
-                this.shipTypeBox.Text = strArray[2];
+                this.shipNameBox.Text = lines[0];
+                this.shipCountryBox.Text = lines[1];
+                this.shipTypeBox.Text = lines[2];
                 // int.Parse throws FormatException on a non-numeric line and ArgumentNullException
                 // on a missing one. The selected index must also be valid for the choice box it is
                 // assigned to.
-                this.scaleChoiceDimensions.SelectedIndex = int.Parse(strArray[3]);
-                this.gun1.scaleChoice.SelectedIndex = int.Parse(strArray[4]);
-                this.gun2.scaleChoice.SelectedIndex = int.Parse(strArray[5]);
-                this.gun3.scaleChoice.SelectedIndex = int.Parse(strArray[6]);
-                this.gun4.scaleChoice.SelectedIndex = int.Parse(strArray[7]);
-                this.gun5.scaleChoice.SelectedIndex = int.Parse(strArray[8]);
-                this.torp1.scaleChoice.SelectedIndex = int.Parse(strArray[9]);
-                if (num2 == 2f)
+                this.scaleChoiceDimensions.SelectedIndex = int.Parse(lines[3]);
+                this.gun1.scaleChoice.SelectedIndex = int.Parse(lines[4]);
+                this.gun2.scaleChoice.SelectedIndex = int.Parse(lines[5]);
+                this.gun3.scaleChoice.SelectedIndex = int.Parse(lines[6]);
+                this.gun4.scaleChoice.SelectedIndex = int.Parse(lines[7]);
+                this.gun5.scaleChoice.SelectedIndex = int.Parse(lines[8]);
+                this.torp1.scaleChoice.SelectedIndex = int.Parse(lines[9]);
+                if (version == 2)
                 {
                     // A version 2 file has a single weapon scale at line 9, so it is copied to
                     // torpedo 2, mines and both depth charge sets.
-                    this.torp2.scaleChoice.SelectedIndex = int.Parse(strArray[9]);
-                    this.mine.scaleChoice.SelectedIndex = int.Parse(strArray[9]);
-                    this.dc1.scaleChoice.SelectedIndex = int.Parse(strArray[9]);
-                    this.dc2.scaleChoice.SelectedIndex = int.Parse(strArray[9]);
+                    this.torp2.scaleChoice.SelectedIndex = int.Parse(lines[9]);
+                    this.mine.scaleChoice.SelectedIndex = int.Parse(lines[9]);
+                    this.dc1.scaleChoice.SelectedIndex = int.Parse(lines[9]);
+                    this.dc2.scaleChoice.SelectedIndex = int.Parse(lines[9]);
                 }
                 else
                 {
-                    // Version 3 stores these scales after the version 2 block, at 0x88 to 0x8b
-                    // (136 to 139).
-                    this.torp2.scaleChoice.SelectedIndex = int.Parse(strArray[0x88]);
-                    this.mine.scaleChoice.SelectedIndex = int.Parse(strArray[0x89]);
-                    this.dc1.scaleChoice.SelectedIndex = int.Parse(strArray[0x8a]);
-                    this.dc2.scaleChoice.SelectedIndex = int.Parse(strArray[0x8b]);
+                    // Version 3 stores these scales after the version 2 block, at 136 to 139.
+                    this.torp2.scaleChoice.SelectedIndex = int.Parse(lines[136]);
+                    this.mine.scaleChoice.SelectedIndex = int.Parse(lines[137]);
+                    this.dc1.scaleChoice.SelectedIndex = int.Parse(lines[138]);
+                    this.dc2.scaleChoice.SelectedIndex = int.Parse(lines[139]);
                 }
-                this.scaleChoiceArmour.SelectedIndex = int.Parse(strArray[10]);
-                this.dateHullBox.Text = strArray[11];
-                // All machinery boxes are unticked here and set again from lines 0x72 to 0x7d
+                this.scaleChoiceArmour.SelectedIndex = int.Parse(lines[10]);
+                this.dateHullBox.Text = lines[11];
+                // All machinery boxes are unticked here and set again from lines 114 to 125
                 // further down.
                 this.chkCoalFire.Checked = false;
                 this.chkOilFire.Checked = false;
@@ -149,322 +148,322 @@ namespace SpringSharp
                 this.chkGeared.Checked = false;
                 this.chkElectric.Checked = false;
                 this.chkHydraulic.Checked = false;
-                this.scaleChoiceArmour.SelectedIndex = int.Parse(strArray[10]);
-                this.dateEngineBox.Text = strArray[0x80];
-                this.lengthWLBox.Text = strArray[13];
-                this.beamBox.Text = strArray[14];
-                this.beamBulgesBox.Text = strArray[0x7f];
-                this.draughtNormBox.Text = strArray[15];
-                this.blockNormBox.Text = strArray[0x11];
-                this.lengthFCBox.Text = strArray[0x1a];
-                this.lengthFDBox.Text = strArray[0x17];
-                // For version 2 the text just loaded from line 0x17 is replaced with (lengthFD -
+                this.scaleChoiceArmour.SelectedIndex = int.Parse(lines[10]);
+                this.dateEngineBox.Text = lines[128];
+                this.lengthWLBox.Text = lines[13];
+                this.beamBox.Text = lines[14];
+                this.beamBulgesBox.Text = lines[127];
+                this.draughtNormBox.Text = lines[15];
+                this.blockNormBox.Text = lines[17];
+                this.lengthFCBox.Text = lines[26];
+                this.lengthFDBox.Text = lines[23];
+                // For version 2 the text just loaded from line 23 is replaced with (lengthFD -
                 // lengthFC) * 100, computed from the form's current lengthFD and lengthFC values.
                 // For example, 0.6 and 0.2 give "40".
-                if (num2 == 2f)
+                if (version == 2)
                 {
-                    this.lengthFDBox.Text = (((this.lengthFD - this.lengthFC) * 100f)).ToString();
+                    this.lengthFDBox.Text = ((this.lengthFD - this.lengthFC) * 100f).ToString();
                 }
-                this.lengthQDBox.Text = strArray[20];
-                this.freeStemBox.Text = strArray[0x1d];
-                this.freeFCAftBox.Text = strArray[0x1c];
-                this.freeFDForBox.Text = strArray[0x1b];
-                this.freeFDAftBox.Text = strArray[0x19];
-                this.freeADForBox.Text = strArray[0x18];
-                this.freeADAftBox.Text = strArray[0x16];
-                this.freeQDForBox.Text = strArray[0x15];
-                this.freeSternBox.Text = strArray[0x12];
-                if (num2 == 2f)
+                this.lengthQDBox.Text = lines[20];
+                this.freeStemBox.Text = lines[29];
+                this.freeFCAftBox.Text = lines[28];
+                this.freeFDForBox.Text = lines[27];
+                this.freeFDAftBox.Text = lines[25];
+                this.freeADForBox.Text = lines[24];
+                this.freeADAftBox.Text = lines[22];
+                this.freeQDForBox.Text = lines[21];
+                this.freeSternBox.Text = lines[18];
+                if (version == 2)
                 {
-                    // Version 2 stored the stern as a "True"/"False" text at line 0x10. Only a
+                    // Version 2 stored the stern as a "True"/"False" text at line 16. Only a
                     // "True" prefix selects stern index 1; otherwise the reset value 0 stays. The
                     // bow keeps its reset index.
-                    if (strArray[0x10].StartsWith("True"))
+                    if (lines[16].StartsWith("True"))
                     {
                         this.sternChoice.SelectedIndex = 1;
                     }
                 }
                 else
                 {
-                    // In version 3, line 0x10 holds the stern index, and the bow index sits at
-                    // 0x86 past the version 2 block.
-                    this.bowChoice.SelectedIndex = int.Parse(strArray[0x86]);
-                    this.sternChoice.SelectedIndex = int.Parse(strArray[0x10]);
+                    // In version 3, line 16 holds the stern index, and the bow index sits at
+                    // 134 past the version 2 block.
+                    this.bowChoice.SelectedIndex = int.Parse(lines[134]);
+                    this.sternChoice.SelectedIndex = int.Parse(lines[16]);
                 }
-                this.lengthBowBox.Text = strArray[30];
-                if (num2 > 2f)
+                this.lengthBowBox.Text = lines[30];
+                if (version > 2)
                 {
-                    this.lengthRamBox.Text = strArray[0x87];
+                    this.lengthRamBox.Text = lines[135];
                 }
-                this.lengthSternBox.Text = strArray[0x13];
-                this.gun1.barrelsBox.Text = strArray[0x1f];
-                this.gun2.barrelsBox.Text = strArray[0x25];
-                this.gun3.barrelsBox.Text = strArray[0x2b];
-                this.gun4.barrelsBox.Text = strArray[0x31];
-                this.gun5.barrelsBox.Text = strArray[0x37];
-                this.gun1.calibreBox.Text = strArray[0x20];
-                this.gun2.calibreBox.Text = strArray[0x26];
-                this.gun3.calibreBox.Text = strArray[0x2c];
-                this.gun4.calibreBox.Text = strArray[50];
-                this.gun5.calibreBox.Text = strArray[0x38];
-                if (num2 > 2f)
+                this.lengthSternBox.Text = lines[19];
+                this.gun1.barrelsBox.Text = lines[31];
+                this.gun2.barrelsBox.Text = lines[37];
+                this.gun3.barrelsBox.Text = lines[43];
+                this.gun4.barrelsBox.Text = lines[49];
+                this.gun5.barrelsBox.Text = lines[55];
+                this.gun1.calibreBox.Text = lines[32];
+                this.gun2.calibreBox.Text = lines[38];
+                this.gun3.calibreBox.Text = lines[44];
+                this.gun4.calibreBox.Text = lines[50];
+                this.gun5.calibreBox.Text = lines[56];
+                if (version > 2)
                 {
-                    this.gun1.calLengthBox.Text = strArray[140];
-                    this.gun2.calLengthBox.Text = strArray[0x8d];
-                    this.gun3.calLengthBox.Text = strArray[0x8e];
-                    this.gun4.calLengthBox.Text = strArray[0x8f];
-                    this.gun5.calLengthBox.Text = strArray[0x90];
+                    this.gun1.calLengthBox.Text = lines[140];
+                    this.gun2.calLengthBox.Text = lines[141];
+                    this.gun3.calLengthBox.Text = lines[142];
+                    this.gun4.calLengthBox.Text = lines[143];
+                    this.gun5.calLengthBox.Text = lines[144];
                 }
-                this.gun1.dateBox.Text = strArray[0x81];
-                this.gun2.dateBox.Text = strArray[130];
-                this.gun3.dateBox.Text = strArray[0x83];
-                this.gun4.dateBox.Text = strArray[0x84];
-                this.gun5.dateBox.Text = strArray[0x85];
-                this.gun1.typeChoice.SelectedIndex = int.Parse(strArray[0x21]);
-                this.gun2.typeChoice.SelectedIndex = int.Parse(strArray[0x27]);
-                this.gun3.typeChoice.SelectedIndex = int.Parse(strArray[0x2d]);
-                this.gun4.typeChoice.SelectedIndex = int.Parse(strArray[0x33]);
-                this.gun5.typeChoice.SelectedIndex = int.Parse(strArray[0x39]);
-                this.gun1.magazineBox.Text = strArray[0x3d];
-                if (num2 > 2f)
+                this.gun1.dateBox.Text = lines[129];
+                this.gun2.dateBox.Text = lines[130];
+                this.gun3.dateBox.Text = lines[131];
+                this.gun4.dateBox.Text = lines[132];
+                this.gun5.dateBox.Text = lines[133];
+                this.gun1.typeChoice.SelectedIndex = int.Parse(lines[33]);
+                this.gun2.typeChoice.SelectedIndex = int.Parse(lines[39]);
+                this.gun3.typeChoice.SelectedIndex = int.Parse(lines[45]);
+                this.gun4.typeChoice.SelectedIndex = int.Parse(lines[51]);
+                this.gun5.typeChoice.SelectedIndex = int.Parse(lines[57]);
+                this.gun1.magazineBox.Text = lines[61];
+                if (version > 2)
                 {
-                    this.gun2.magazineBox.Text = strArray[0x91];
-                    this.gun3.magazineBox.Text = strArray[0x92];
-                    this.gun4.magazineBox.Text = strArray[0x93];
-                    this.gun5.magazineBox.Text = strArray[0x94];
+                    this.gun2.magazineBox.Text = lines[145];
+                    this.gun3.magazineBox.Text = lines[146];
+                    this.gun4.magazineBox.Text = lines[147];
+                    this.gun5.magazineBox.Text = lines[148];
                 }
-                this.gun1.shellWeightBox.Text = strArray[0x24];
-                this.gun2.shellWeightBox.Text = strArray[0x2a];
-                this.gun3.shellWeightBox.Text = strArray[0x30];
-                this.gun4.shellWeightBox.Text = strArray[0x36];
-                this.gun5.shellWeightBox.Text = strArray[60];
-                this.gun1.armFaceBox.Text = strArray[0x5c];
-                this.gun2.armFaceBox.Text = strArray[0x5f];
-                this.gun3.armFaceBox.Text = strArray[0x62];
-                this.gun4.armFaceBox.Text = strArray[0x65];
-                this.gun5.armFaceBox.Text = strArray[0x68];
-                this.gun1.armBackBox.Text = strArray[0x5d];
-                this.gun2.armBackBox.Text = strArray[0x60];
-                this.gun3.armBackBox.Text = strArray[0x63];
-                this.gun4.armBackBox.Text = strArray[0x66];
-                this.gun5.armBackBox.Text = strArray[0x69];
-                this.gun1.armBottomBox.Text = strArray[0x5e];
-                this.gun2.armBottomBox.Text = strArray[0x61];
-                this.gun3.armBottomBox.Text = strArray[100];
-                this.gun4.armBottomBox.Text = strArray[0x67];
-                this.gun5.armBottomBox.Text = strArray[0x6a];
-                this.gun1.mountsBox.Text = strArray[0x3e];
-                this.gun2.mountsBox.Text = strArray[0x41];
-                this.gun3.mountsBox.Text = strArray[0x44];
-                this.gun4.mountsBox.Text = strArray[0x47];
-                this.gun5.mountsBox.Text = strArray[0x4a];
-                this.gun1.mountChoice.SelectedIndex = int.Parse(strArray[0x3f]);
-                this.gun2.mountChoice.SelectedIndex = int.Parse(strArray[0x42]);
-                this.gun3.mountChoice.SelectedIndex = int.Parse(strArray[0x45]);
-                this.gun4.mountChoice.SelectedIndex = int.Parse(strArray[0x48]);
-                this.gun5.mountChoice.SelectedIndex = int.Parse(strArray[0x4b]);
-                this.gun1.layoutG1Choice.SelectedIndex = int.Parse(strArray[0x40]);
-                this.gun2.layoutG1Choice.SelectedIndex = int.Parse(strArray[0x43]);
-                this.gun3.layoutG1Choice.SelectedIndex = int.Parse(strArray[0x46]);
-                this.gun4.layoutG1Choice.SelectedIndex = int.Parse(strArray[0x49]);
-                this.gun5.layoutG1Choice.SelectedIndex = int.Parse(strArray[0x4c]);
-                if (num2 > 2f)
+                this.gun1.shellWeightBox.Text = lines[36];
+                this.gun2.shellWeightBox.Text = lines[42];
+                this.gun3.shellWeightBox.Text = lines[48];
+                this.gun4.shellWeightBox.Text = lines[54];
+                this.gun5.shellWeightBox.Text = lines[60];
+                this.gun1.armFaceBox.Text = lines[92];
+                this.gun2.armFaceBox.Text = lines[95];
+                this.gun3.armFaceBox.Text = lines[98];
+                this.gun4.armFaceBox.Text = lines[101];
+                this.gun5.armFaceBox.Text = lines[104];
+                this.gun1.armBackBox.Text = lines[93];
+                this.gun2.armBackBox.Text = lines[96];
+                this.gun3.armBackBox.Text = lines[99];
+                this.gun4.armBackBox.Text = lines[102];
+                this.gun5.armBackBox.Text = lines[105];
+                this.gun1.armBottomBox.Text = lines[94];
+                this.gun2.armBottomBox.Text = lines[97];
+                this.gun3.armBottomBox.Text = lines[100];
+                this.gun4.armBottomBox.Text = lines[103];
+                this.gun5.armBottomBox.Text = lines[106];
+                this.gun1.mountsBox.Text = lines[62];
+                this.gun2.mountsBox.Text = lines[65];
+                this.gun3.mountsBox.Text = lines[68];
+                this.gun4.mountsBox.Text = lines[71];
+                this.gun5.mountsBox.Text = lines[74];
+                this.gun1.mountChoice.SelectedIndex = int.Parse(lines[63]);
+                this.gun2.mountChoice.SelectedIndex = int.Parse(lines[66]);
+                this.gun3.mountChoice.SelectedIndex = int.Parse(lines[69]);
+                this.gun4.mountChoice.SelectedIndex = int.Parse(lines[72]);
+                this.gun5.mountChoice.SelectedIndex = int.Parse(lines[75]);
+                this.gun1.layoutG1Choice.SelectedIndex = int.Parse(lines[64]);
+                this.gun2.layoutG1Choice.SelectedIndex = int.Parse(lines[67]);
+                this.gun3.layoutG1Choice.SelectedIndex = int.Parse(lines[70]);
+                this.gun4.layoutG1Choice.SelectedIndex = int.Parse(lines[73]);
+                this.gun5.layoutG1Choice.SelectedIndex = int.Parse(lines[76]);
+                if (version > 2)
                 {
-                    this.gun1.mountNumberG1.SelectedIndex = int.Parse(strArray[0xec]);
-                    this.gun2.mountNumberG1.SelectedIndex = int.Parse(strArray[0xed]);
-                    this.gun3.mountNumberG1.SelectedIndex = int.Parse(strArray[0xee]);
-                    this.gun4.mountNumberG1.SelectedIndex = int.Parse(strArray[0xef]);
-                    this.gun5.mountNumberG1.SelectedIndex = int.Parse(strArray[240]);
+                    this.gun1.mountNumberG1.SelectedIndex = int.Parse(lines[236]);
+                    this.gun2.mountNumberG1.SelectedIndex = int.Parse(lines[237]);
+                    this.gun3.mountNumberG1.SelectedIndex = int.Parse(lines[238]);
+                    this.gun4.mountNumberG1.SelectedIndex = int.Parse(lines[239]);
+                    this.gun5.mountNumberG1.SelectedIndex = int.Parse(lines[240]);
                 }
-                this.gun1.superMountG1Box.Text = strArray[0x22];
-                this.gun2.superMountG1Box.Text = strArray[40];
-                this.gun3.superMountG1Box.Text = strArray[0x2e];
-                this.gun4.superMountG1Box.Text = strArray[0x34];
-                this.gun5.superMountG1Box.Text = strArray[0x3a];
-                this.gun1.subMountG1Box.Text = strArray[0x23];
-                this.gun2.subMountG1Box.Text = strArray[0x29];
-                this.gun3.subMountG1Box.Text = strArray[0x2f];
-                this.gun4.subMountG1Box.Text = strArray[0x35];
-                this.gun5.subMountG1Box.Text = strArray[0x3b];
+                this.gun1.superMountG1Box.Text = lines[34];
+                this.gun2.superMountG1Box.Text = lines[40];
+                this.gun3.superMountG1Box.Text = lines[46];
+                this.gun4.superMountG1Box.Text = lines[52];
+                this.gun5.superMountG1Box.Text = lines[58];
+                this.gun1.subMountG1Box.Text = lines[35];
+                this.gun2.subMountG1Box.Text = lines[41];
+                this.gun3.subMountG1Box.Text = lines[47];
+                this.gun4.subMountG1Box.Text = lines[53];
+                this.gun5.subMountG1Box.Text = lines[59];
                 // Version 2 had one layout per gun, so the G1 layout lines are reused for G2.
-                if (num2 == 2f)
+                if (version == 2)
                 {
-                    this.gun1.layoutG2Choice.SelectedIndex = int.Parse(strArray[0x40]);
-                    this.gun2.layoutG2Choice.SelectedIndex = int.Parse(strArray[0x43]);
-                    this.gun3.layoutG2Choice.SelectedIndex = int.Parse(strArray[70]);
-                    this.gun4.layoutG2Choice.SelectedIndex = int.Parse(strArray[0x49]);
-                    this.gun5.layoutG2Choice.SelectedIndex = int.Parse(strArray[0x4c]);
+                    this.gun1.layoutG2Choice.SelectedIndex = int.Parse(lines[64]);
+                    this.gun2.layoutG2Choice.SelectedIndex = int.Parse(lines[67]);
+                    this.gun3.layoutG2Choice.SelectedIndex = int.Parse(lines[70]);
+                    this.gun4.layoutG2Choice.SelectedIndex = int.Parse(lines[73]);
+                    this.gun5.layoutG2Choice.SelectedIndex = int.Parse(lines[76]);
                 }
                 else
                 {
-                    this.gun1.layoutG2Choice.SelectedIndex = int.Parse(strArray[0x95]);
-                    this.gun2.layoutG2Choice.SelectedIndex = int.Parse(strArray[150]);
-                    this.gun3.layoutG2Choice.SelectedIndex = int.Parse(strArray[0x97]);
-                    this.gun4.layoutG2Choice.SelectedIndex = int.Parse(strArray[0x98]);
-                    this.gun5.layoutG2Choice.SelectedIndex = int.Parse(strArray[0x99]);
-                    this.gun1.mountNumberG2.SelectedIndex = int.Parse(strArray[0xf1]);
-                    this.gun2.mountNumberG2.SelectedIndex = int.Parse(strArray[0xf2]);
-                    this.gun3.mountNumberG2.SelectedIndex = int.Parse(strArray[0xf3]);
-                    this.gun4.mountNumberG2.SelectedIndex = int.Parse(strArray[0xf4]);
-                    this.gun5.mountNumberG2.SelectedIndex = int.Parse(strArray[0xf5]);
-                    this.gun1.superMountG2Box.Text = strArray[0x9a];
-                    this.gun2.superMountG2Box.Text = strArray[0x9b];
-                    this.gun3.superMountG2Box.Text = strArray[0x9c];
-                    this.gun4.superMountG2Box.Text = strArray[0x9d];
-                    this.gun5.superMountG2Box.Text = strArray[0x9e];
-                    this.gun1.superSuperChk.Checked = strArray[0x9f] == "True";
-                    this.gun2.superSuperChk.Checked = strArray[160] == "True";
-                    this.gun3.superSuperChk.Checked = strArray[0xa1] == "True";
-                    this.gun4.superSuperChk.Checked = strArray[0xa2] == "True";
-                    this.gun5.superSuperChk.Checked = strArray[0xa3] == "True";
-                    this.gun1.deckMountG2Box.Text = strArray[0xa4];
-                    this.gun2.deckMountG2Box.Text = strArray[0xa5];
-                    this.gun3.deckMountG2Box.Text = strArray[0xa6];
-                    this.gun4.deckMountG2Box.Text = strArray[0xa7];
-                    this.gun5.deckMountG2Box.Text = strArray[0xa8];
-                    this.gun1.subMountG2Box.Text = strArray[0xa9];
-                    this.gun2.subMountG2Box.Text = strArray[170];
-                    this.gun3.subMountG2Box.Text = strArray[0xab];
-                    this.gun4.subMountG2Box.Text = strArray[0xac];
-                    this.gun5.subMountG2Box.Text = strArray[0xad];
-                    this.gun1.subSubChk.Checked = strArray[0xae] == "True";
-                    this.gun2.subSubChk.Checked = strArray[0xaf] == "True";
-                    this.gun3.subSubChk.Checked = strArray[0xb0] == "True";
-                    this.gun4.subSubChk.Checked = strArray[0xb1] == "True";
-                    this.gun5.subSubChk.Checked = strArray[0xb2] == "True";
+                    this.gun1.layoutG2Choice.SelectedIndex = int.Parse(lines[149]);
+                    this.gun2.layoutG2Choice.SelectedIndex = int.Parse(lines[150]);
+                    this.gun3.layoutG2Choice.SelectedIndex = int.Parse(lines[151]);
+                    this.gun4.layoutG2Choice.SelectedIndex = int.Parse(lines[152]);
+                    this.gun5.layoutG2Choice.SelectedIndex = int.Parse(lines[153]);
+                    this.gun1.mountNumberG2.SelectedIndex = int.Parse(lines[241]);
+                    this.gun2.mountNumberG2.SelectedIndex = int.Parse(lines[242]);
+                    this.gun3.mountNumberG2.SelectedIndex = int.Parse(lines[243]);
+                    this.gun4.mountNumberG2.SelectedIndex = int.Parse(lines[244]);
+                    this.gun5.mountNumberG2.SelectedIndex = int.Parse(lines[245]);
+                    this.gun1.superMountG2Box.Text = lines[154];
+                    this.gun2.superMountG2Box.Text = lines[155];
+                    this.gun3.superMountG2Box.Text = lines[156];
+                    this.gun4.superMountG2Box.Text = lines[157];
+                    this.gun5.superMountG2Box.Text = lines[158];
+                    this.gun1.superSuperChk.Checked = lines[159] == "True";
+                    this.gun2.superSuperChk.Checked = lines[160] == "True";
+                    this.gun3.superSuperChk.Checked = lines[161] == "True";
+                    this.gun4.superSuperChk.Checked = lines[162] == "True";
+                    this.gun5.superSuperChk.Checked = lines[163] == "True";
+                    this.gun1.deckMountG2Box.Text = lines[164];
+                    this.gun2.deckMountG2Box.Text = lines[165];
+                    this.gun3.deckMountG2Box.Text = lines[166];
+                    this.gun4.deckMountG2Box.Text = lines[167];
+                    this.gun5.deckMountG2Box.Text = lines[168];
+                    this.gun1.subMountG2Box.Text = lines[169];
+                    this.gun2.subMountG2Box.Text = lines[170];
+                    this.gun3.subMountG2Box.Text = lines[171];
+                    this.gun4.subMountG2Box.Text = lines[172];
+                    this.gun5.subMountG2Box.Text = lines[173];
+                    this.gun1.subSubChk.Checked = lines[174] == "True";
+                    this.gun2.subSubChk.Checked = lines[175] == "True";
+                    this.gun3.subSubChk.Checked = lines[176] == "True";
+                    this.gun4.subSubChk.Checked = lines[177] == "True";
+                    this.gun5.subSubChk.Checked = lines[178] == "True";
                     // Version 3 overwrites the G1 super and sub mount texts set above from lines
-                    // 0x22 to 0x3b with the entries at 0xd3 to 0xdc. The earlier reads only stand
+                    // 34 to 59 with the entries at 211 to 220. The earlier reads only stand
                     // for version 2 files.
-                    this.gun1.superMountG1Box.Text = strArray[0xd3];
-                    this.gun2.superMountG1Box.Text = strArray[0xd4];
-                    this.gun3.superMountG1Box.Text = strArray[0xd5];
-                    this.gun4.superMountG1Box.Text = strArray[0xd6];
-                    this.gun5.superMountG1Box.Text = strArray[0xd7];
-                    this.gun1.subMountG1Box.Text = strArray[0xd8];
-                    this.gun2.subMountG1Box.Text = strArray[0xd9];
-                    this.gun3.subMountG1Box.Text = strArray[0xda];
-                    this.gun4.subMountG1Box.Text = strArray[0xdb];
-                    this.gun5.subMountG1Box.Text = strArray[220];
+                    this.gun1.superMountG1Box.Text = lines[211];
+                    this.gun2.superMountG1Box.Text = lines[212];
+                    this.gun3.superMountG1Box.Text = lines[213];
+                    this.gun4.superMountG1Box.Text = lines[214];
+                    this.gun5.superMountG1Box.Text = lines[215];
+                    this.gun1.subMountG1Box.Text = lines[216];
+                    this.gun2.subMountG1Box.Text = lines[217];
+                    this.gun3.subMountG1Box.Text = lines[218];
+                    this.gun4.subMountG1Box.Text = lines[219];
+                    this.gun5.subMountG1Box.Text = lines[220];
                     // These entries likewise replace the G2 super, deck and sub values set from
-                    // 0x9a to 0xad a few lines up. The final values come from 0xdd to 0xeb.
-                    this.gun1.superMountG2Box.Text = strArray[0xdd];
-                    this.gun2.superMountG2Box.Text = strArray[0xde];
-                    this.gun3.superMountG2Box.Text = strArray[0xdf];
-                    this.gun4.superMountG2Box.Text = strArray[0xe0];
-                    this.gun5.superMountG2Box.Text = strArray[0xe1];
-                    this.gun1.deckMountG2Box.Text = strArray[0xe2];
-                    this.gun2.deckMountG2Box.Text = strArray[0xe3];
-                    this.gun3.deckMountG2Box.Text = strArray[0xe4];
-                    this.gun4.deckMountG2Box.Text = strArray[0xe5];
-                    this.gun5.deckMountG2Box.Text = strArray[230];
-                    this.gun1.subMountG2Box.Text = strArray[0xe7];
-                    this.gun2.subMountG2Box.Text = strArray[0xe8];
-                    this.gun3.subMountG2Box.Text = strArray[0xe9];
-                    this.gun4.subMountG2Box.Text = strArray[0xea];
-                    this.gun5.subMountG2Box.Text = strArray[0xeb];
+                    // 154 to 173 a few lines up. The final values come from 221 to 235.
+                    this.gun1.superMountG2Box.Text = lines[221];
+                    this.gun2.superMountG2Box.Text = lines[222];
+                    this.gun3.superMountG2Box.Text = lines[223];
+                    this.gun4.superMountG2Box.Text = lines[224];
+                    this.gun5.superMountG2Box.Text = lines[225];
+                    this.gun1.deckMountG2Box.Text = lines[226];
+                    this.gun2.deckMountG2Box.Text = lines[227];
+                    this.gun3.deckMountG2Box.Text = lines[228];
+                    this.gun4.deckMountG2Box.Text = lines[229];
+                    this.gun5.deckMountG2Box.Text = lines[230];
+                    this.gun1.subMountG2Box.Text = lines[231];
+                    this.gun2.subMountG2Box.Text = lines[232];
+                    this.gun3.subMountG2Box.Text = lines[233];
+                    this.gun4.subMountG2Box.Text = lines[234];
+                    this.gun5.subMountG2Box.Text = lines[235];
                 }
-                this.torp1.numberBox.Text = strArray[0x4d];
-                this.torp2.numberBox.Text = strArray[0x4e];
-                if (num2 > 2f)
+                this.torp1.numberBox.Text = lines[77];
+                this.torp2.numberBox.Text = lines[78];
+                if (version > 2)
                 {
-                    this.torp1.loadsBox.Text = strArray[0xb3];
-                    this.torp2.loadsBox.Text = strArray[180];
+                    this.torp1.loadsBox.Text = lines[179];
+                    this.torp2.loadsBox.Text = lines[180];
                 }
-                this.torp1.sizeBox.Text = strArray[0x4f];
-                // Version 2 had one torpedo size, so torpedo 2 copies torpedo 1's line 0x4f.
-                if (num2 == 2f)
+                this.torp1.sizeBox.Text = lines[79];
+                // Version 2 had one torpedo size, so torpedo 2 copies torpedo 1's line 79.
+                if (version == 2)
                 {
-                    this.torp2.sizeBox.Text = strArray[0x4f];
+                    this.torp2.sizeBox.Text = lines[79];
                 }
                 else
                 {
-                    this.torp2.sizeBox.Text = strArray[0xb5];
-                    this.torp1.lengthBox.Text = strArray[0xb6];
-                    this.torp2.lengthBox.Text = strArray[0xb7];
-                    this.torp1.locationChoice.SelectedIndex = int.Parse(strArray[0xb8]);
-                    this.torp2.locationChoice.SelectedIndex = int.Parse(strArray[0xb9]);
-                    this.mine.numberBox.Text = strArray[0xba];
-                    this.mine.loadsBox.Text = strArray[0xbb];
-                    this.mine.sizeBox.Text = strArray[0xbc];
-                    this.mine.locationChoice.SelectedIndex = int.Parse(strArray[0xbd]);
-                    this.dc1.numberBox.Text = strArray[190];
-                    this.dc2.numberBox.Text = strArray[0xbf];
-                    this.dc1.loadsBox.Text = strArray[0xc0];
-                    this.dc2.loadsBox.Text = strArray[0xc1];
-                    this.dc1.sizeBox.Text = strArray[0xc2];
-                    this.dc2.sizeBox.Text = strArray[0xc3];
-                    this.dc1.locationChoice.SelectedIndex = int.Parse(strArray[0xc4]);
-                    this.dc2.locationChoice.SelectedIndex = int.Parse(strArray[0xc5]);
+                    this.torp2.sizeBox.Text = lines[181];
+                    this.torp1.lengthBox.Text = lines[182];
+                    this.torp2.lengthBox.Text = lines[183];
+                    this.torp1.locationChoice.SelectedIndex = int.Parse(lines[184]);
+                    this.torp2.locationChoice.SelectedIndex = int.Parse(lines[185]);
+                    this.mine.numberBox.Text = lines[186];
+                    this.mine.loadsBox.Text = lines[187];
+                    this.mine.sizeBox.Text = lines[188];
+                    this.mine.locationChoice.SelectedIndex = int.Parse(lines[189]);
+                    this.dc1.numberBox.Text = lines[190];
+                    this.dc2.numberBox.Text = lines[191];
+                    this.dc1.loadsBox.Text = lines[192];
+                    this.dc2.loadsBox.Text = lines[193];
+                    this.dc1.sizeBox.Text = lines[194];
+                    this.dc2.sizeBox.Text = lines[195];
+                    this.dc1.locationChoice.SelectedIndex = int.Parse(lines[196]);
+                    this.dc2.locationChoice.SelectedIndex = int.Parse(lines[197]);
                 }
-                this.miscWeightVitalBox.Text = strArray[12];
-                if (num2 > 2f)
+                this.miscWeightVitalBox.Text = lines[12];
+                if (version > 2)
                 {
-                    this.miscWeightHullBox.Text = strArray[0xc6];
-                    this.miscWeightDeckBox.Text = strArray[0xc7];
-                    this.miscWeightAboveBox.Text = strArray[200];
-                    this.bulgeWeightBox.Text = strArray[0xf6];
+                    this.miscWeightHullBox.Text = lines[198];
+                    this.miscWeightDeckBox.Text = lines[199];
+                    this.miscWeightAboveBox.Text = lines[200];
+                    this.bulgeWeightBox.Text = lines[246];
                 }
-                this.armBeltMainBox.Text = strArray[80];
-                this.armBeltMainLengthBox.Text = strArray[0x51];
-                this.armBeltMainHeightBox.Text = strArray[0x52];
-                this.armBeltEndsBox.Text = strArray[0x53];
-                this.armBeltEndsLengthBox.Text = strArray[0x54];
-                this.armBeltEndsHeightBox.Text = strArray[0x55];
-                this.armBeltUpperBox.Text = strArray[0x56];
-                this.armBeltUpperLengthBox.Text = strArray[0x57];
-                this.armBeltUpperHeightBox.Text = strArray[0x58];
-                if (num2 > 2f)
+                this.armBeltMainBox.Text = lines[80];
+                this.armBeltMainLengthBox.Text = lines[81];
+                this.armBeltMainHeightBox.Text = lines[82];
+                this.armBeltEndsBox.Text = lines[83];
+                this.armBeltEndsLengthBox.Text = lines[84];
+                this.armBeltEndsHeightBox.Text = lines[85];
+                this.armBeltUpperBox.Text = lines[86];
+                this.armBeltUpperLengthBox.Text = lines[87];
+                this.armBeltUpperHeightBox.Text = lines[88];
+                if (version > 2)
                 {
-                    this.armBeltInclineBox.Text = strArray[0xc9];
-                    this.armBulgeBox.Text = strArray[0xca];
-                    this.armBulgeLengthBox.Text = strArray[0xcb];
-                    this.armBulgeHeightBox.Text = strArray[0xcc];
+                    this.armBeltInclineBox.Text = lines[201];
+                    this.armBulgeBox.Text = lines[202];
+                    this.armBulgeLengthBox.Text = lines[203];
+                    this.armBulgeHeightBox.Text = lines[204];
                 }
-                this.armBulkheadBox.Text = strArray[0x59];
-                this.armBulkheadLengthBox.Text = strArray[90];
-                this.armBulkheadHeightBox.Text = strArray[0x5b];
+                this.armBulkheadBox.Text = lines[89];
+                this.armBulkheadLengthBox.Text = lines[90];
+                this.armBulkheadHeightBox.Text = lines[91];
                 // Version 2 had no void field. It is derived as beam minus 20 and formatted "n2"
                 // in the current culture. For example, a beam of 62.5 gives "42.50".
-                if (num2 == 2f)
+                if (version == 2)
                 {
                     this.beamEngine = this.beam - 20f;
-                    this.armBulkheadVoidBox.Text = (this.beamEngine).ToString("n2");
+                    this.armBulkheadVoidBox.Text = this.beamEngine.ToString("n2");
                 }
                 else
                 {
-                    this.armBulkheadTypeChoice.SelectedIndex = int.Parse(strArray[0xcd]);
-                    this.armBulkheadVoidBox.Text = strArray[0xce];
+                    this.armBulkheadTypeChoice.SelectedIndex = int.Parse(lines[205]);
+                    this.armBulkheadVoidBox.Text = lines[206];
                 }
-                this.armDeckBox.Text = strArray[0x6b];
-                if (num2 > 2f)
+                this.armDeckBox.Text = lines[107];
+                if (version > 2)
                 {
-                    this.armDeckFCBox.Text = strArray[0xcf];
-                    this.armDeckQDBox.Text = strArray[0xd0];
-                    this.armDeckTypeChoice.SelectedIndex = int.Parse(strArray[0xd1]);
+                    this.armDeckFCBox.Text = lines[207];
+                    this.armDeckQDBox.Text = lines[208];
+                    this.armDeckTypeChoice.SelectedIndex = int.Parse(lines[209]);
                 }
-                this.armCTForBox.Text = strArray[0x6c];
-                if (num2 > 2f)
+                this.armCTForBox.Text = lines[108];
+                if (version > 2)
                 {
-                    this.armCTAftBox.Text = strArray[0xd2];
+                    this.armCTAftBox.Text = lines[210];
                 }
-                this.speedMaxBox.Text = strArray[0x6d];
-                this.speedCruiseBox.Text = strArray[110];
-                this.rangeBox.Text = strArray[0x6f];
-                this.shaftsBox.Text = strArray[0x70];
-                this.pctCoalBox.Text = strArray[0x71];
-                this.chkCoalFire.Checked = strArray[0x72] == "True";
-                this.chkOilFire.Checked = strArray[0x73] == "True";
-                this.chkDiesel.Checked = strArray[0x74] == "True";
-                this.chkPetrol.Checked = strArray[0x75] == "True";
-                this.chkBattery.Checked = strArray[0x76] == "True";
-                this.chkRecipSimple.Checked = strArray[0x77] == "True";
-                this.chkRecipComplex.Checked = strArray[120] == "True";
-                this.chkTurbine.Checked = strArray[0x79] == "True";
-                this.chkDirect.Checked = strArray[0x7a] == "True";
-                this.chkGeared.Checked = strArray[0x7b] == "True";
-                this.chkElectric.Checked = strArray[0x7c] == "True";
-                this.chkHydraulic.Checked = strArray[0x7d] == "True";
-                this.trimBox.Text = strArray[0x7e];
+                this.speedMaxBox.Text = lines[109];
+                this.speedCruiseBox.Text = lines[110];
+                this.rangeBox.Text = lines[111];
+                this.shaftsBox.Text = lines[112];
+                this.pctCoalBox.Text = lines[113];
+                this.chkCoalFire.Checked = lines[114] == "True";
+                this.chkOilFire.Checked = lines[115] == "True";
+                this.chkDiesel.Checked = lines[116] == "True";
+                this.chkPetrol.Checked = lines[117] == "True";
+                this.chkBattery.Checked = lines[118] == "True";
+                this.chkRecipSimple.Checked = lines[119] == "True";
+                this.chkRecipComplex.Checked = lines[120] == "True";
+                this.chkTurbine.Checked = lines[121] == "True";
+                this.chkDirect.Checked = lines[122] == "True";
+                this.chkGeared.Checked = lines[123] == "True";
+                this.chkElectric.Checked = lines[124] == "True";
+                this.chkHydraulic.Checked = lines[125] == "True";
+                this.trimBox.Text = lines[126];
                 // The shell weight handler is run once per gun after every field is filled, with
                 // that gun's box as the sender and no event args. The magazine handler follows.
                 this.shellWeightEnter(this.gun1.shellWeightBox, null);
