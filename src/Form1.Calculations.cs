@@ -1,11 +1,6 @@
 namespace SpringSharp {
     using System;
-    using System.Drawing.Drawing2D;
-    using System.Drawing.Text;
-    using System.Linq;
-    using System.Runtime.Serialization.Formatters.Binary;
     using System.Windows.Forms;
-    using DevComponents.DotNetBar;
 
 
     public partial class Form1 : Form {
@@ -213,7 +208,7 @@ namespace SpringSharp {
         private void speedBar_Scroll(Object sender, EventArgs e) {
             // The trackbar stores speed in thousandths of a knot, so a bar value of 23500 shows as
             // 23.500 knots.
-            knotBar = (float)speedBar.Value / 1000f;
+            knotBar = speedBar.Value / 1000f;
             speedMaxBox.Text = knotBar.ToString("n3");
         }
 

@@ -1,4 +1,3 @@
-using System;
 namespace SpringSharp
 {
 	partial class Form1

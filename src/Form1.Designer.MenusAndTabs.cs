@@ -1,10 +1,3 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.IO;
-using System.Windows.Forms;
-using DevComponents.DotNetBar;
-
 namespace SpringSharp
 {
 	public partial class Form1 : System.Windows.Forms.Form

@@ -1,10 +1,3 @@
-using System;
-using System.Drawing;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Windows.Forms;
-using System.Security.Cryptography;
-
 namespace SpringSharp
 {
 	/// <summary>

@@ -1,8 +1,3 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Resources;
-
 namespace SpringSharp
 {
 	public partial class Form1 : System.Windows.Forms.Form

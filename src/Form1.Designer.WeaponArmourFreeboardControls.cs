@@ -1,7 +1,3 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace SpringSharp
 {
 	public partial class Form1 : System.Windows.Forms.Form

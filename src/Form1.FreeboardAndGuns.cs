@@ -191,9 +191,7 @@ public partial class Form1 : System.Windows.Forms.Form
 	{
 		// The full overall length is scaled to 458 pixels. With lengthOA 916, one pixel is 2 ft,
 		// so 100 ft becomes 50 px. The int cast truncates toward zero.
-		double scaled = (double)feet / (double)(lengthOA / 458f);
-		int pixels = (int)scaled;
-		return pixels;
+		return (int)((double)feet / (lengthOA / 458f));
 	}
 	
     //==================================================================
@@ -242,11 +240,11 @@ public partial class Form1 : System.Windows.Forms.Form
 			{
 				// A negative stem angle draws the stem raking aft. The Max keeps it from running
 				// further aft than the forecastle break, which is −length × lengthFC.
-				hullPts[2].X = hullPts[1].X + feet2pixels((float)System.Math.Max((double)(length * (1f - lengthFC) - length), freeStem * System.Math.Tan((double)lengthBow * 3.1415926535897931 / 180.0)));
+				hullPts[2].X = hullPts[1].X + feet2pixels((float)System.Math.Max(length * (1f - lengthFC) - length, freeStem * System.Math.Tan(lengthBow * System.Math.PI / 180.0)));
 			}
 			else
 			{
-				hullPts[2].X = hullPts[1].X + feet2pixels((float)(freeStem * System.Math.Tan((double)lengthBow * 3.1415926535897931 / 180.0)));
+				hullPts[2].X = hullPts[1].X + feet2pixels((float)(freeStem * System.Math.Tan(lengthBow * System.Math.PI / 180.0)));
 			}
 			// Screen Y grows downward, so heights are subtracted from the waterline at Y = 100.
 			hullPts[2].Y = hullPts[1].Y - feet2pixels(freeStem);
@@ -294,7 +292,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			{
 				// On a raked bow, the forefoot setback is capped at 85% of the length so a shallow
 				// angle cannot carry it past the stern.
-				waterPts[2].X = waterPts[1].X - feet2pixels((float)System.Math.Min((double)(length * 0.85f), draught * System.Math.Tan((double)lengthBow * 3.1415926535897931 / 180.0)));
+				waterPts[2].X = waterPts[1].X - feet2pixels((float)System.Math.Min(length * 0.85f, draught * System.Math.Tan(lengthBow * System.Math.PI / 180.0)));
 				waterPts[2].Y = waterPts[1].Y + feet2pixels(draught);
 				waterPts[3].X = waterPts[2].X;
 				waterPts[3].Y = waterPts[2].Y;
@@ -314,7 +312,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			{
 				waterPts[2].X = waterPts[1].X;
 				waterPts[2].Y = waterPts[1].Y;
-				waterPts[3].X = waterPts[1].X + feet2pixels((float)lengthRam);
+				waterPts[3].X = waterPts[1].X + feet2pixels(lengthRam);
 				waterPts[3].Y = waterPts[1].Y + feet2pixels(draught * 0.667f);
 				waterPts[4].X = waterPts[1].X;
 				waterPts[4].Y = waterPts[1].Y + feet2pixels(draught);
@@ -323,7 +321,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			{
 				waterPts[2].X = waterPts[1].X;
 				waterPts[2].Y = waterPts[1].Y + feet2pixels(draught * 0.333f);
-				waterPts[3].X = waterPts[1].X + feet2pixels((float)lengthRam);
+				waterPts[3].X = waterPts[1].X + feet2pixels(lengthRam);
 				waterPts[3].Y = waterPts[1].Y + feet2pixels(draught * 0.667f);
 				waterPts[4].X = waterPts[1].X;
 				waterPts[4].Y = waterPts[1].Y + feet2pixels(draught);
@@ -356,14 +354,14 @@ public partial class Form1 : System.Windows.Forms.Form
             if (scaleChoiceDimensions.SelectedIndex == 0)
 			{
 				graphic.DrawLine(scalePen, hullPts[1].X, 23, hullPts[1].X - feet2pixels(50f), 23);
-				graphic.DrawString("50 feet", new System.Drawing.Font("Tahoma", 7f), System.Drawing.Brushes.White, (float)(hullPts[1].X - feet2pixels(50f) - 2), 11f);
+				graphic.DrawString("50 feet", new System.Drawing.Font("Tahoma", 7f), System.Drawing.Brushes.White, hullPts[1].X - feet2pixels(50f) - 2, 11f);
 			}
 			else
 			{
 				// 32.8084 ft is 10 m, so the metric scale bar has the same pixel scaling as the 50
 				// ft bar.
 				graphic.DrawLine(scalePen, hullPts[1].X, 23, hullPts[1].X - feet2pixels(32.8084f), 23);
-				graphic.DrawString("10 metres", new System.Drawing.Font("Tahoma", 7f), System.Drawing.Brushes.White, (float)(hullPts[1].X - feet2pixels(32.8084f) - 2), 11f);
+				graphic.DrawString("10 metres", new System.Drawing.Font("Tahoma", 7f), System.Drawing.Brushes.White, hullPts[1].X - feet2pixels(32.8084f) - 2, 11f);
 			}
 			scalePen.Dispose();
 		}
@@ -540,12 +538,12 @@ public partial class Form1 : System.Windows.Forms.Form
 		graphic.DrawString(gString, new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, 60f, 34f);
 		// The small circle marks the forward deck break on the waterline.
 		graphic.DrawEllipse(System.Drawing.Pens.White, hullPts[5].X - 3, hullPts[0].Y - 3, 6, 6);
-		graphic.DrawString("Vitalspace (machinery, magazines, main guns)", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, (float)(hullPts[7].X + 5), 130f);
+		graphic.DrawString("Vitalspace (machinery, magazines, main guns)", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, hullPts[7].X + 5, 130f);
 		graphic.DrawString(shipNameBox.Text, new System.Drawing.Font("Tahoma", 10f), System.Drawing.Brushes.White, 12f, 12f);
-		graphic.DrawString("Quarter\ndeck", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, 11f, (float)(hullPts[8].Y - 30));
-		graphic.DrawString("Forecastle", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, 430f, (float)(hullPts[2].Y - 18));
-		graphic.DrawString("Forward\ndeck", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, (float)hullPts[5].X, (float)(hullPts[5].Y - 30));
-		graphic.DrawString("Aft\ndeck", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, (float)(hullPts[6].X - 40), (float)(hullPts[6].Y - 30));
+		graphic.DrawString("Quarter\ndeck", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, 11f, hullPts[8].Y - 30);
+		graphic.DrawString("Forecastle", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, 430f, hullPts[2].Y - 18);
+		graphic.DrawString("Forward\ndeck", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, hullPts[5].X, hullPts[5].Y - 30);
+		graphic.DrawString("Aft\ndeck", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, hullPts[6].X - 40, hullPts[6].Y - 30);
 		graphic.DrawRectangle(System.Drawing.Pens.White, 10, 10, 474, 134);
 		graphic.DrawRectangle(System.Drawing.Pens.White, 448, 135, 36, 9);
 		dashPen.Dispose(); outlinePen.Dispose(); highlightPen.Dispose(); arrowPen.Dispose();
@@ -699,17 +697,17 @@ public partial class Form1 : System.Windows.Forms.Form
 	{
 		// Weight grows with the cube of calibre. A 12 in gun at 45 calibres gives 1728 / 1.98309 ≈
 		// 871.4 lb before the date factor.
-		shellWeight = (float)(System.Math.Pow((double)cal, 3.0) / 1.9830943211886);
+		shellWeight = (float)(System.Math.Pow(cal, 3.0) / 1.9830943211886);
 		
         // Barrels shorter or longer than 45 calibres change the weight by the square root of the
         // difference. At 36 calibres the factor is (45 − 3) / 45 ≈ 0.933, and at 49 it is 47 / 45.
         if (calLength < 45f)
 		{
-			shellWeight *= (float)(45.0 - System.Math.Pow((double)(45f - calLength), 0.5)) / 45f;
+			shellWeight *= (float)(45.0 - System.Math.Pow(45f - calLength, 0.5)) / 45f;
 		}
 		else if (calLength > 45f)
 		{
-			shellWeight *= (float)(45.0 + System.Math.Pow((double)(calLength - 45f), 0.5)) / 45f;
+			shellWeight *= (float)(45.0 + System.Math.Pow(calLength - 45f, 0.5)) / 45f;
 		}
 		// The date factor is applied last, so it scales the length-adjusted weight.
 		shellWeight *= dateFactor;
@@ -784,7 +782,7 @@ public partial class Form1 : System.Windows.Forms.Form
 	private float gun1WeightCalc()
 	//==================================================================
 	{
-		gun1Weight = gunWeightCalc((float)gun1.calibre, gun1.calLength, gun1.barrels, dateAdjGun1, 
+		gun1Weight = gunWeightCalc(gun1.calibre, gun1.calLength, gun1.barrels, dateAdjGun1, 
                                    gun1.typeChoice.SelectedIndex, gun1.mountChoice.SelectedIndex, 
                                    gun1.mountAdj, gun1.weightAdj);
 		// gunWeightCalc leaves the mount weight in gunMountWeight, so it must be copied out before
@@ -798,7 +796,7 @@ public partial class Form1 : System.Windows.Forms.Form
 	private float gun2WeightCalc()
 	//==================================================================
 	{
-		gun2Weight = gunWeightCalc((float)gun2.calibre, gun2.calLength, gun2.barrels, dateAdjGun2, 
+		gun2Weight = gunWeightCalc(gun2.calibre, gun2.calLength, gun2.barrels, dateAdjGun2, 
                                    gun2.typeChoice.SelectedIndex, gun2.mountChoice.SelectedIndex, 
                                    gun2.mountAdj, gun2.weightAdj);
 		gun2MountWeight = gunMountWeight;
@@ -810,7 +808,7 @@ public partial class Form1 : System.Windows.Forms.Form
 	private float gun3WeightCalc()
 	//==================================================================
 	{
-		gun3Weight = gunWeightCalc((float)gun3.calibre, gun3.calLength, gun3.barrels, dateAdjGun3, 
+		gun3Weight = gunWeightCalc(gun3.calibre, gun3.calLength, gun3.barrels, dateAdjGun3, 
                                    gun3.typeChoice.SelectedIndex, gun3.mountChoice.SelectedIndex, 
                                    gun3.mountAdj, gun3.weightAdj);
 		gun3MountWeight = gunMountWeight;
@@ -822,7 +820,7 @@ public partial class Form1 : System.Windows.Forms.Form
 	private float gun4WeightCalc()
 	//==================================================================
 	{
-		gun4Weight = gunWeightCalc((float)gun4.calibre, gun4.calLength, gun4.barrels, dateAdjGun4, 
+		gun4Weight = gunWeightCalc(gun4.calibre, gun4.calLength, gun4.barrels, dateAdjGun4, 
                                    gun4.typeChoice.SelectedIndex, gun4.mountChoice.SelectedIndex, 
                                    gun4.mountAdj, gun4.weightAdj);
 		gun4MountWeight = gunMountWeight;
@@ -834,7 +832,7 @@ public partial class Form1 : System.Windows.Forms.Form
 	private float gun5WeightCalc()
 	//==================================================================
 	{
-		gun5Weight = gunWeightCalc((float)gun5.calibre, gun5.calLength, gun5.barrels, dateAdjGun5, 
+		gun5Weight = gunWeightCalc(gun5.calibre, gun5.calLength, gun5.barrels, dateAdjGun5, 
                                    gun5.typeChoice.SelectedIndex, gun5.mountChoice.SelectedIndex, 
                                    gun5.mountAdj, gun5.weightAdj);
 		gun5MountWeight = gunMountWeight;

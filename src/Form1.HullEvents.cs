@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
-using DevComponents.DotNetBar;
 
 namespace SpringSharp
 {
@@ -482,7 +481,7 @@ namespace SpringSharp
 				blockBar.Focus();
 			}
 			// This reverses the ×1000 scale: 550 becomes 0.550, shown to three places.
-			block = (float)blockBar.Value / 1000.0f;
+			block = blockBar.Value / 1000.0f;
 			blockNormBox.Text = block.ToString("n3");
 		}
 

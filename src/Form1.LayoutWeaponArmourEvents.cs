@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using System.Drawing.Drawing2D;
-using System.Resources;
 
 namespace SpringSharp
 {
@@ -308,8 +306,8 @@ namespace SpringSharp
 					{
 						// Switching back to imperial just shows the stored value. No inverse
 						// conversion is needed because the stored value was never converted.
-						this.torp1.sizeBox.Text = ((float)this.torp1.size).ToString();
-						this.torp1.lengthBox.Text = ((float)this.torp1.length).ToString();
+						this.torp1.sizeBox.Text = this.torp1.size.ToString();
+						this.torp1.lengthBox.Text = this.torp1.length.ToString();
 					}
 				}
 			}
@@ -338,8 +336,8 @@ namespace SpringSharp
 					}
 					else
 					{
-						this.torp2.sizeBox.Text = ((float)this.torp2.size).ToString();
-						this.torp2.lengthBox.Text = ((float)this.torp2.length).ToString();
+						this.torp2.sizeBox.Text = this.torp2.size.ToString();
+						this.torp2.lengthBox.Text = this.torp2.length.ToString();
 					}
 				}
 			}
@@ -369,7 +367,7 @@ namespace SpringSharp
 					}
 					else
 					{
-						this.mine.sizeBox.Text = ((float)this.mine.size).ToString();
+						this.mine.sizeBox.Text = this.mine.size.ToString();
 					}
 				}
 			}
@@ -397,7 +395,7 @@ namespace SpringSharp
 					}
 					else
 					{
-						this.dc1.sizeBox.Text = ((float)this.dc1.size).ToString();
+						this.dc1.sizeBox.Text = this.dc1.size.ToString();
 					}
 				}
 			}
@@ -425,7 +423,7 @@ namespace SpringSharp
 					}
 					else
 					{
-						this.dc2.sizeBox.Text = ((float)this.dc2.size).ToString();
+						this.dc2.sizeBox.Text = this.dc2.size.ToString();
 					}
 				}
 			}

@@ -1,8 +1,5 @@
 namespace SpringSharp
 {
-    using DevComponents.DotNetBar;
-    using System;
-    using System.Drawing.Drawing2D;
     using System.IO;
     using System.Windows.Forms;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Xml.XPath;
-using DevComponents.DotNetBar;
 
 namespace SpringSharp
 {
@@ -468,7 +466,7 @@ namespace SpringSharp
 			// With no main gun the shell count is expressed in 6 in / 152 mm shells.
 			if (gun1.barrels > 0)
 				reportBox.AppendText(metricCalc(flotation, "pounds2kg").ToString("n0") + " Kg = " + shellDamage.ToString("n1") + " x " +
-					((float)gun1.calibre).ToString("n1") + " \" / " + metricCalc(gun1.calibre, "inch2mm").ToString("n0") + " mm shells or ");
+					gun1.calibre.ToString("n1") + " \" / " + metricCalc(gun1.calibre, "inch2mm").ToString("n0") + " mm shells or ");
 
 			else
 				reportBox.AppendText(metricCalc(flotation, "pounds2kg").ToString("n0") + " Kg = " + shellDamage.ToString("n1") + " x 6 \" / 152 mm shells or ");

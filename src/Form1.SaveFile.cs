@@ -1,6 +1,4 @@
-using System;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 using System.IO;
 namespace SpringSharp
 {
@@ -16,14 +14,11 @@ namespace SpringSharp
             // Show dialog
             if (saveFile.ShowDialog() == DialogResult.OK)
             {
-                // Assign temp Variable for Filename, save file
-                string localFilename = saveFile.FileName;
-                // The name has already been copied to localFilename. The file is only created when
-                // the dialog gives back a name.
+                // The file is only created when the dialog gives back a name.
                 if (saveFile.FileName != null)
                 {
                     // Create or overwrite the file
-                    StreamWriter sw = File.CreateText(localFilename);
+                    StreamWriter sw = File.CreateText(saveFile.FileName);
                     // Write file
                     string saveVersion = "SpringSharp Version 3";
                     // usersDecimal and "0" are joined straight onto the version text with no

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 using System.IO;
 using System.Globalization;
 
@@ -41,19 +40,19 @@ namespace SpringSharp
 			base.WndProc(ref m);
 			// Only hit-test messages are altered; every other message keeps the result the base
 			// handler produced.
-			if (m.Msg != (int)WM_NCHITTEST)
+			if (m.Msg != WM_NCHITTEST)
 			{
 				return;
 			} //end if
-			//caption hit (2) on a maximized form is turned into a client hit (1)
-			if ((int)m.Result == 2)
+			//caption hit on a maximized form is turned into a client hit
+			if ((int)m.Result == HTCAPTION)
 			{
 				// Reporting a caption hit as a client hit on a maximized form stops the title bar
 				// from being dragged, so the window cannot be pulled out of its maximized
 				// position.
 				if (this.WindowState==FormWindowState.Maximized) 
 				{
-					m.Result = (IntPtr)1;
+					m.Result = (IntPtr)HTCLIENT;
 				}
 			} //end if
 		} //end wndproc

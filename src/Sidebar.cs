@@ -1,10 +1,3 @@
-using System;
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.ComponentModel;
-using System.Windows.Forms;
-using System.Resources;
-
 namespace SpringSharp
 {
 	/// <summary>

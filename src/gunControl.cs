@@ -1,7 +1,4 @@
 using System;
-using System.Drawing;
-using System.ComponentModel;
-using System.Windows.Forms;
 
 namespace SpringSharp
 {
@@ -1060,7 +1057,7 @@ namespace SpringSharp
 			calibre = fpCheck(calibreBox.Text, "inch2mm", scaleChoice.SelectedIndex);
 			// calibre is always held in inches after fpCheck, so calMet is the millimetre value.
 			// For example, 12 in times 25.4 gives 304.8 mm.
-			calMet = (float)calibre * (float)25.4;
+			calMet = calibre * Form1.INCH2MM;
 		}
 
 		private void calLengthBox_TextChanged(object sender, System.EventArgs e)

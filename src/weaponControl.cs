@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace SpringSharp
@@ -218,14 +217,14 @@ namespace SpringSharp
 		
 		public void  numberBox_TextChanged(Object sender, System.EventArgs e)
 		{
-			number = mainForm.integerCheck((string) numberBox.Text);
-			sizeNweight((int) (locationChoice.SelectedIndex));
+			number = mainForm.integerCheck(numberBox.Text);
+			sizeNweight(locationChoice.SelectedIndex);
 		}
 		
 		private void  reloadsBox_TextChanged(Object sender, System.EventArgs e)
 		{
-			loads = mainForm.integerCheck((string) loadsBox.Text);
-			sizeNweight((int) (locationChoice.SelectedIndex));
+			loads = mainForm.integerCheck(loadsBox.Text);
+			sizeNweight(locationChoice.SelectedIndex);
 		}
 		private void  scaleChoice_SelectedIndexChanged(Object sender, System.EventArgs e)
 		{
@@ -233,8 +232,8 @@ namespace SpringSharp
 		
 		private void  sizeBox_TextChanged(Object sender, System.EventArgs e)
 		{
-			size = mainForm.fpCheck((string) sizeBox.Text, metric, (int) (scaleChoice.SelectedIndex));
-			sizeNweight((int) (locationChoice.SelectedIndex));
+			size = mainForm.fpCheck(sizeBox.Text, metric, scaleChoice.SelectedIndex);
+			sizeNweight(locationChoice.SelectedIndex);
 		}
 		
 		private void  lengthBox_TextChanged(Object sender, System.EventArgs e)
@@ -243,15 +242,15 @@ namespace SpringSharp
 			{
 				// length is updated only for torpedo rows. Mine and depth-charge rows hide this
 				// box and never read it.
-				length = mainForm.fpCheck((string) lengthBox.Text, "feet2metres", (int) (scaleChoice.SelectedIndex));
+				length = mainForm.fpCheck(lengthBox.Text, "feet2metres", scaleChoice.SelectedIndex);
 			}
 			
-			sizeNweight((int) (locationChoice.SelectedIndex));
+			sizeNweight(locationChoice.SelectedIndex);
 		}
 		
 		private void  locationChoice_SelectedIndexChanged(Object sender, System.EventArgs e)
 		{
-			sizeNweight((int) (locationChoice.SelectedIndex));
+			sizeNweight(locationChoice.SelectedIndex);
 		}
 		
 		private void  sizeNweight(int location)
@@ -276,7 +275,7 @@ namespace SpringSharp
 						// mount. For 6 tubes with loads 2: 3 tubes, width 3*size/12 + 2*0.5. The
 						// swept circle's diameter is the diagonal of length by that width. Half of
 						// the width times the length is added to that circle's area.
-						torpArea = (float) (Math.Pow(Math.Sqrt((Math.Pow(length, 2) + Math.Pow((number / loads * size / 12 + (number / loads - 1) * 0.5), 2))) * 0.5, 2) * 3.141592653589793 + (number / loads * size / 12 + (number / loads - 1) * 0.5) * 0.5 * length);
+						torpArea = (float) (Math.Pow(Math.Sqrt((Math.Pow(length, 2) + Math.Pow((number / loads * size / 12 + (number / loads - 1) * 0.5), 2))) * 0.5, 2) * Math.PI + (number / loads * size / 12 + (number / loads - 1) * 0.5) * 0.5 * length);
 						break;
 					case 2:  // deck mounted centre rotating tube
 						// Uses the same diagonal as case 1, multiplied by the beam on the main
@@ -315,7 +314,7 @@ namespace SpringSharp
 					// Worked example with dateHull 1900: divisor (7+25)*937 = 29984. With size 21
 					// and length 20, pi*441*20 ≈ 27709, and 27709 / 29984 ≈ 0.924. Adding 0.004*10
 					// gives ≈ 0.964 per torpedo, before multiplying by number.
-					torpWeight = ((float) (3.141592653589793 * Math.Pow(size, 2) * length) / (float) torpWeight + 0.004f * (mainForm.dateHull - 1890));
+					torpWeight = ((float) (Math.PI * Math.Pow(size, 2) * length) / torpWeight + 0.004f * (mainForm.dateHull - 1890));
 					torpWeight *= number;
 				}
 				else
