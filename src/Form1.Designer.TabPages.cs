@@ -6,7 +6,7 @@ namespace SpringSharp
 		private void InitializeComponentPart5()
 		{
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Form1));
-            // *************** 6. HULL ***************
+            // *************** HULL ***************
             // 
             // pictureBox9
             // 
@@ -21,7 +21,7 @@ namespace SpringSharp
             this.stripHull.AttachedControl = this.tabHull;
             this.stripHull.Name = "stripHull";
             this.stripHull.Text = "H&ull";
-            // *************** 2. WEAPON ***************
+            // *************** WEAPON ***************
             // 
             // tabWeapon
             // 
@@ -300,7 +300,7 @@ namespace SpringSharp
             this.stripWeapon.AttachedControl = this.tabWeapon;
             this.stripWeapon.Name = "stripWeapon";
             this.stripWeapon.Text = "&Weapons";
-            // *************** 3. FREEBOARD ***************
+            // *************** FREEBOARD ***************
             // 
             // tabFreeboard
             // 
@@ -495,7 +495,7 @@ namespace SpringSharp
             this.stripFreeboard.AttachedControl = this.tabFreeboard;
             this.stripFreeboard.Name = "stripFreeboard";
             this.stripFreeboard.Text = "Free&board";
-            // *************** 4. ARMOUR ***************
+            // *************** ARMOUR ***************
             // 
             // tabArmour
             // 
@@ -698,7 +698,7 @@ namespace SpringSharp
             this.stripArmour.AttachedControl = this.tabArmour;
             this.stripArmour.Name = "stripArmour";
             this.stripArmour.Text = "&Armour";
-            // *************** 5. ENGINE ***************
+            // *************** ENGINE ***************
             // 
             // tabEngine
             // 
@@ -791,7 +791,7 @@ namespace SpringSharp
             this.stripEngine.AttachedControl = this.tabEngine;
             this.stripEngine.Name = "stripEngine";
             this.stripEngine.Text = "E&ngines";
-            // *************** 7. PERFORMANCE ***************
+            // *************** PERFORMANCE ***************
             // 
             // tabPerformance
             // 

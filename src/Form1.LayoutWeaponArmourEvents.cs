@@ -643,7 +643,7 @@ namespace SpringSharp
 
 		#endregion
 
-        #region Untracked Model Code
+        #region Gun Position Drawing
       
 
 		/// <summary>
