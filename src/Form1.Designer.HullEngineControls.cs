@@ -275,12 +275,12 @@ namespace SpringSharp
             this.v_dispStandardBox.TabIndex = 119;
             this.v_dispStandardBox.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.v_dispStandardBox, "Standard displacement");
-            this.dispStandardlbll.Location = new System.Drawing.Point(208, 288);
-            this.dispStandardlbll.Name = "dispStandardlbll";
-            this.dispStandardlbll.Size = new System.Drawing.Size(80, 24);
-            this.dispStandardlbll.TabIndex = 118;
-            this.dispStandardlbll.Text = "Standard (t):";
-            this.dispStandardlbll.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.dispStandardlbl.Location = new System.Drawing.Point(208, 288);
+            this.dispStandardlbl.Name = "dispStandardlbl";
+            this.dispStandardlbl.Size = new System.Drawing.Size(80, 24);
+            this.dispStandardlbl.TabIndex = 118;
+            this.dispStandardlbl.Text = "Standard (t):";
+            this.dispStandardlbl.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.v_dispMaxLoadBox.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.v_dispMaxLoadBox.Location = new System.Drawing.Point(32, 320);
             this.v_dispMaxLoadBox.Name = "v_dispMaxLoadBox";

@@ -464,7 +464,7 @@ namespace SpringSharp
             this.btnSave.Name = "btnSave";
             this.btnSave.SubItemsExpandWidth = 11;
             this.btnSave.Text = "Save Picture...";
-            this.btnSave.Click += new System.EventHandler(this.button1_Click);
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // freeboardPic
             // 
@@ -808,7 +808,7 @@ namespace SpringSharp
             this.tabPerformance.Controls.Add(this.v_dispLightBox);
             this.tabPerformance.Controls.Add(this.dispLightlbl);
             this.tabPerformance.Controls.Add(this.v_dispStandardBox);
-            this.tabPerformance.Controls.Add(this.dispStandardlbll);
+            this.tabPerformance.Controls.Add(this.dispStandardlbl);
             this.tabPerformance.Controls.Add(this.v_dispMaxLoadBox);
             this.tabPerformance.Controls.Add(this.dispMaxLoadlbl);
             this.tabPerformance.Controls.Add(this.r7_impSteadinesslbl);

@@ -104,7 +104,7 @@ namespace SpringSharp
 			this.v_dispLightBox = new Label();
 			this.dispLightlbl = new Label();
 			this.v_dispStandardBox = new Label();
-			this.dispStandardlbll = new Label();
+			this.dispStandardlbl = new Label();
 			this.v_dispMaxLoadBox = new Label();
 			this.dispMaxLoadlbl = new Label();
 			this.r7_impSteadinesslbl = new Label();

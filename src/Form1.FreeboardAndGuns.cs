@@ -443,99 +443,99 @@ public partial class Form1 : System.Windows.Forms.Form
 			graphic.DrawLine(outlinePen, hullPts[9].X - 3, hullPts[9].Y, hullPts[9].X - 3, hullPts[0].Y);
 			graphic.DrawLine(highlightPen, hullPts[9].X - 3, hullPts[9].Y, hullPts[9].X - 3, hullPts[0].Y);
 			graphic.DrawLine(arrowPen, hullPts[8].X, hullPts[8].Y, hullPts[9].X, hullPts[9].Y);
-			gString = "Enter the Freeboard height at the Stern";
+			freeboardHint = "Enter the Freeboard height at the Stern";
 		}
 		else if (lengthSternBox.ContainsFocus)
 		{
 			graphic.DrawLine(System.Drawing.Pens.Black, hullPts[0].X, hullPts[0].Y, hullPts[0].X, hullPts[9].Y);
 			graphic.DrawLine(System.Drawing.Pens.Black, hullPts[9].X, hullPts[0].Y, hullPts[9].X, hullPts[9].Y);
-			gString = "Enter the length the above water hull overhangs the stern at the waterline";
+			freeboardHint = "Enter the length the above water hull overhangs the stern at the waterline";
 		}
 		else if (lengthQDBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[0].X, hullPts[0].Y - 3, hullPts[8].X, hullPts[0].Y - 3);
 			graphic.DrawLine(highlightPen, hullPts[0].X, hullPts[0].Y - 3, hullPts[8].X, hullPts[0].Y - 3);
-			gString = "Enter the Quarter deck length as a % of the ship's length at the waterline";
+			freeboardHint = "Enter the Quarter deck length as a % of the ship's length at the waterline";
 		}
 		else if (freeQDForBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[8].X - 3, hullPts[8].Y, hullPts[8].X - 3, hullPts[0].Y);
 			graphic.DrawLine(highlightPen, hullPts[8].X - 3, hullPts[8].Y, hullPts[8].X - 3, hullPts[0].Y);
 			graphic.DrawLine(arrowPen, hullPts[9].X, hullPts[9].Y, hullPts[8].X - 5, hullPts[8].Y);
-			gString = "Enter the Freeboard height at the front of the Quarter deck aft of any break";
+			freeboardHint = "Enter the Freeboard height at the front of the Quarter deck aft of any break";
 		}
 		else if (freeADAftBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[7].X + 3, hullPts[7].Y, hullPts[7].X + 3, hullPts[0].Y);
 			graphic.DrawLine(highlightPen, hullPts[7].X + 3, hullPts[7].Y, hullPts[7].X + 3, hullPts[0].Y);
 			graphic.DrawLine(arrowPen, hullPts[6].X, hullPts[6].Y, hullPts[7].X + 5, hullPts[7].Y);
-			gString = "Enter the Freeboard height at the back of the Aft deck forward of any break";
+			freeboardHint = "Enter the Freeboard height at the back of the Aft deck forward of any break";
 		}
 		else if (lengthFDBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[5].X, hullPts[0].Y - 3, hullPts[4].X, hullPts[0].Y - 3);
 			graphic.DrawLine(highlightPen, hullPts[5].X, hullPts[0].Y - 3, hullPts[4].X, hullPts[0].Y - 3);
-			gString = "Enter the Forward deck length as a % of the ship's length at the waterline";
+			freeboardHint = "Enter the Forward deck length as a % of the ship's length at the waterline";
 		}
 		else if (freeADForBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[6].X - 3, hullPts[6].Y, hullPts[6].X - 3, hullPts[0].Y);
 			graphic.DrawLine(highlightPen, hullPts[6].X - 3, hullPts[6].Y, hullPts[6].X - 3, hullPts[0].Y);
 			graphic.DrawLine(arrowPen, hullPts[7].X, hullPts[7].Y, hullPts[6].X - 5, hullPts[6].Y);
-			gString = "Enter the Freeboard height at the front of the Aft deck aft of any break";
+			freeboardHint = "Enter the Freeboard height at the front of the Aft deck aft of any break";
 		}
 		else if (freeFDAftBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[5].X + 3, hullPts[5].Y, hullPts[5].X + 3, hullPts[0].Y);
 			graphic.DrawLine(highlightPen, hullPts[5].X + 3, hullPts[5].Y, hullPts[5].X + 3, hullPts[0].Y);
 			graphic.DrawLine(arrowPen, hullPts[4].X, hullPts[4].Y, hullPts[5].X + 5, hullPts[5].Y);
-			gString = "Enter the Freeboard height at the back of the Forward deck forward of any break";
+			freeboardHint = "Enter the Freeboard height at the back of the Forward deck forward of any break";
 		}
 		else if (lengthFCBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[3].X, hullPts[0].Y - 3, hullPts[1].X, hullPts[0].Y - 3);
 			graphic.DrawLine(highlightPen, hullPts[3].X, hullPts[0].Y - 3, hullPts[1].X, hullPts[0].Y - 3);
-			gString = "Enter the Forecastle length as a % of the ship's length at the waterline";
+			freeboardHint = "Enter the Forecastle length as a % of the ship's length at the waterline";
 		}
 		else if (freeFDForBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[4].X - 3, hullPts[4].Y, hullPts[4].X - 3, hullPts[0].Y);
 			graphic.DrawLine(highlightPen, hullPts[4].X - 3, hullPts[4].Y, hullPts[4].X - 3, hullPts[0].Y);
 			graphic.DrawLine(arrowPen, hullPts[5].X, hullPts[5].Y, hullPts[4].X - 5, hullPts[4].Y);
-			gString = "Enter the Freeboard height at the front of the Forward deck aft of any break";
+			freeboardHint = "Enter the Freeboard height at the front of the Forward deck aft of any break";
 		}
 		else if (freeFCAftBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[3].X + 3, hullPts[3].Y, hullPts[3].X + 3, hullPts[0].Y);
 			graphic.DrawLine(highlightPen, hullPts[3].X + 3, hullPts[3].Y, hullPts[3].X + 3, hullPts[0].Y);
 			graphic.DrawLine(arrowPen, hullPts[2].X, hullPts[2].Y, hullPts[3].X + 5, hullPts[3].Y);
-			gString = "Enter the Freeboard height at the back of the Forecastle forward of any break";
+			freeboardHint = "Enter the Freeboard height at the back of the Forecastle forward of any break";
 		}
 		else if (freeStemBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[2].X + 3, hullPts[2].Y, hullPts[2].X + 3, hullPts[0].Y);
 			graphic.DrawLine(highlightPen, hullPts[2].X + 3, hullPts[2].Y, hullPts[2].X + 3, hullPts[0].Y);
 			graphic.DrawLine(arrowPen, hullPts[3].X, hullPts[3].Y, hullPts[2].X, hullPts[2].Y);
-			gString = "Enter the Freeboard height at the Stem (front of bow)";
+			freeboardHint = "Enter the Freeboard height at the Stem (front of bow)";
 		}
 		else if (lengthBowBox.ContainsFocus)
 		{
 			graphic.DrawLine(outlinePen, hullPts[1].X + 3, hullPts[1].Y, hullPts[2].X + 3, hullPts[2].Y);
 			graphic.DrawLine(highlightPen, hullPts[1].X + 3, hullPts[1].Y, hullPts[2].X + 3, hullPts[2].Y);
-			gString = "Enter the overall stem angle in degrees from the waterline(forward = +ve, Aft = -ve)";
+			freeboardHint = "Enter the overall stem angle in degrees from the waterline(forward = +ve, Aft = -ve)";
 		}
 		else if (lengthRamBox.ContainsFocus)
 		{
 			graphic.DrawLine(System.Drawing.Pens.Black, waterPts[1].X, waterPts[1].Y, waterPts[1].X, waterPts[4].Y);
 			graphic.DrawLine(System.Drawing.Pens.Black, waterPts[3].X, waterPts[1].Y, waterPts[3].X, waterPts[4].Y);
-			gString = "Enter the length the underwater ram extends forward of the ship's waterline length";
+			freeboardHint = "Enter the length the underwater ram extends forward of the ship's waterline length";
 		}
 		else
 		{
 			// An empty hint string still reaches DrawString below, which then draws nothing.
-			gString = "";
+			freeboardHint = "";
 		}
-		graphic.DrawString(gString, new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, 60f, 34f);
+		graphic.DrawString(freeboardHint, new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, 60f, 34f);
 		// The small circle marks the forward deck break on the waterline.
 		graphic.DrawEllipse(System.Drawing.Pens.White, hullPts[5].X - 3, hullPts[0].Y - 3, 6, 6);
 		graphic.DrawString("Vitalspace (machinery, magazines, main guns)", new System.Drawing.Font("Tahoma", 8f), System.Drawing.Brushes.White, hullPts[7].X + 5, 130f);

@@ -674,8 +674,8 @@ namespace SpringSharp
 		}
 
 		//======================================================================
-		//For easy freeboard/depth drawing - used when dimensions box shown
-		private void button1_Click(object sender, System.EventArgs e)
+		//Save Picture: writes the freeboard drawing to the file the user picks
+		private void btnSave_Click(object sender, System.EventArgs e)
 		{
 			// The image is 494 × 156 pixels with a steel blue background filled before the drawing
 			// is added.

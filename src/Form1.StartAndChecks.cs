@@ -506,5 +506,5 @@ namespace SpringSharp
 			freeboardPic.Invalidate();
 		} //end timer1_Tick method
 
-	} //end Form1.cs file
+	} //end Form1 class
 } //end SpringSharp namespace

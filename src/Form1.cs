@@ -128,7 +128,7 @@ namespace SpringSharp {
     private Label dispLightlbl;
     private Label dispMaxLoadlbl;
     private Label dispNormallbl;
-    private Label dispStandardlbll;
+    private Label dispStandardlbl;
     private Label draughtlbl;
     private Label engineDescription;
     private Label enginelbl;
@@ -748,7 +748,7 @@ namespace SpringSharp {
     private string gun4LayoutG2Text;
     private string gun5LayoutG2Text;
     private string gunLayoutWarning;
-    private string gString;
+    private string freeboardHint;
     private string usersDecimal;
     /// <summary>
     /// These public strings hold report text built alongside the numeric results. Like the floats,

@@ -23,7 +23,7 @@ namespace SpringSharp
 		private System.Windows.Forms.Label mount2Fly;
 		private System.Windows.Forms.Label mount1Fly;
 		private System.Windows.Forms.Label GunEnginelbl;
-		private System.Windows.Forms.Label PerforanceFly;
+		private System.Windows.Forms.Label PerformanceFly;
 		private System.Windows.Forms.Label roomAboveFlylbl;
 		private System.Windows.Forms.Label roomAboveFly;
 		private System.Windows.Forms.Label dispLightlbl;
@@ -100,7 +100,7 @@ namespace SpringSharp
             this.mount2Fly = new System.Windows.Forms.Label();
             this.mount1Fly = new System.Windows.Forms.Label();
             this.GunEnginelbl = new System.Windows.Forms.Label();
-            this.PerforanceFly = new System.Windows.Forms.Label();
+            this.PerformanceFly = new System.Windows.Forms.Label();
             this.roomAboveFlylbl = new System.Windows.Forms.Label();
             this.roomAboveFly = new System.Windows.Forms.Label();
             this.dispLightlbl = new System.Windows.Forms.Label();
@@ -235,17 +235,17 @@ namespace SpringSharp
             this.GunEnginelbl.Text = "Guns and engines:";
             this.GunEnginelbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // PerforanceFly
+            // PerformanceFly
             // 
-            this.PerforanceFly.BackColor = System.Drawing.Color.Transparent;
-            this.PerforanceFly.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.PerforanceFly.ForeColor = System.Drawing.Color.Black;
-            this.PerforanceFly.Location = new System.Drawing.Point(8, 8);
-            this.PerforanceFly.Name = "PerforanceFly";
-            this.PerforanceFly.Size = new System.Drawing.Size(110, 16);
-            this.PerforanceFly.TabIndex = 22;
-            this.PerforanceFly.Text = "Performance:";
-            this.PerforanceFly.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PerformanceFly.BackColor = System.Drawing.Color.Transparent;
+            this.PerformanceFly.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+            this.PerformanceFly.ForeColor = System.Drawing.Color.Black;
+            this.PerformanceFly.Location = new System.Drawing.Point(8, 8);
+            this.PerformanceFly.Name = "PerformanceFly";
+            this.PerformanceFly.Size = new System.Drawing.Size(110, 16);
+            this.PerformanceFly.TabIndex = 22;
+            this.PerformanceFly.Text = "Performance:";
+            this.PerformanceFly.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // roomAboveFlylbl
             // 
@@ -506,7 +506,7 @@ namespace SpringSharp
             this.panelEx1.Controls.Add(this.mount2Fly);
             this.panelEx1.Controls.Add(this.mount1Fly);
             this.panelEx1.Controls.Add(this.GunEnginelbl);
-            this.panelEx1.Controls.Add(this.PerforanceFly);
+            this.panelEx1.Controls.Add(this.PerformanceFly);
             this.panelEx1.Controls.Add(this.roomAboveFlylbl);
             this.panelEx1.Controls.Add(this.roomAboveFly);
             this.panelEx1.Controls.Add(this.dispLightlbl);
