@@ -1028,15 +1028,15 @@ namespace SpringSharp
 			// in. Index 0, or -1 when nothing is chosen, leaves the value unchanged.
 			if (conversion == "inch2mm" && metricStatus == 1)
 			{
-				validFp = validFp / 25.4F;
+				validFp = validFp / Form1.INCH2MM;
 			}
 			else if (conversion == "feet2metres" && metricStatus == 1)
 			{
-				validFp = validFp / 0.3048F;
+				validFp = validFp / Form1.FEET2METRES;
 			}
 			else if (conversion == "pounds2kg" && metricStatus == 1)
 			{
-				validFp = (validFp / 0.45359236F);
+				validFp = validFp / Form1.POUNDS2KG;
 			}
 			return validFp;
 		}
