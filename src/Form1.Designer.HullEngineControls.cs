@@ -2,7 +2,7 @@ namespace SpringSharp
 {
 	partial class Form1
 	{
-		private void InitializeComponentPart2()
+		private void InitializeHullEngineControls()
 		{
             this.loadwtlbl.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.v_armWeightBeltMainBox.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;

@@ -5,7 +5,7 @@ namespace SpringSharp
 		/// <summary>
 		/// Only sets properties and handlers, so every control must already exist.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeMenusAndTabs()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			this.v_armWeightBulgeBox.Size = new System.Drawing.Size(80, 20);

@@ -10,7 +10,7 @@ namespace SpringSharp
 		/// <summary>
 		/// The five battery pages share one spot with only gun1 visible; layout resumes last.
 		/// </summary>
-		private void InitializeComponentPart6() { 
+		private void InitializeReportAndGunPages() { 
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Form1));
 			#region Layout
 

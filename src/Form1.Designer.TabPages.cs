@@ -3,7 +3,7 @@ namespace SpringSharp
 	public partial class Form1 : System.Windows.Forms.Form
 	{
         //*************************************************************************************
-		private void InitializeComponentPart5()
+		private void InitializeTabPages()
 		{
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Form1));
             // *************** HULL ***************

@@ -3,12 +3,12 @@ namespace SpringSharp
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 
-		#region About, Armour Page
+		#region Weapon, Armour and Freeboard Controls
 
 		/// <summary>
 		/// Every control field must already be constructed, or these assignments throw.
 		/// </summary>
-		private void InitializeComponentPart3(){
+		private void InitializeWeaponArmourFreeboardControls(){
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Form1));
 			// r7_speed30lbl
 			this.r7_speed30lbl.Location = new System.Drawing.Point(282, 102);

@@ -820,11 +820,11 @@ namespace SpringSharp
 			this.loadwtlbl.Size = new System.Drawing.Size(80, 24);
 			this.loadwtlbl.TabIndex = 62;
 			this.loadwtlbl.Text = "Load weight:";
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
+			this.InitializeHullEngineControls();
+			this.InitializeWeaponArmourFreeboardControls();
+			this.InitializeMenusAndTabs();
+			this.InitializeTabPages();
+			this.InitializeReportAndGunPages();
 		}
 	}
 }
