@@ -113,7 +113,7 @@ namespace WarshipDesign.Tests
 			return Get<DotNetBarManager>("dotNetBarManager1").GetItem(name).Visible;
 		}
 
-		/// <summary>The hull of the issues' example: 500 ft x 70 ft x 25 ft, block 0.55.</summary>
+		/// <summary>A sample hull: 500 ft x 70 ft x 25 ft, block 0.55.</summary>
 		protected void EnterHull()
 		{
 			Type("lengthWLBox", "500");
