@@ -379,7 +379,7 @@ namespace SpringSharp {
                 return 0f;
             }
             if (checkDate <= 1890) {
-                return 1 - (((1890 - checkDate) / 66.666664f));
+                return 1 - (1890 - checkDate) / 66.666664f;
             }
             return 1f;
         }
@@ -622,9 +622,9 @@ namespace SpringSharp {
             if (sternChoice.SelectedIndex == 2) {
                 // A stern at index 2 adds the full beam divided by the sharpness coefficient to
                 // the effective length, and a stern at index 1 adds half of that.
-                lengthEffect = (((beamBulges / coSharp) + length));
+                lengthEffect = beamBulges / coSharp + length;
             } else if (sternChoice.SelectedIndex == 1) {
-                lengthEffect = (((beamBulges * 0.5f) / coSharp) + length);
+                lengthEffect = beamBulges * 0.5f / coSharp + length;
             } else {
                 lengthEffect = length;
             }
@@ -674,7 +674,7 @@ namespace SpringSharp {
             // Sharpness scales with the cube root of six times beam over length and the square
             // root of block over 0.52; with beam over length of 1/6 and block 0.52, it is exactly
             // 0.4.
-            coSharp = (float)(0.4 * Math.Pow(((beamBulges / length) * 6), 0.3333333333333333) * Math.Sqrt(block / 0.52));
+            coSharp = (float)(0.4 * Math.Pow(beamBulges / length * 6, 1.0 / 3.0) * Math.Sqrt(block / 0.52));
 
             lengthBeam = length / beamBulges;
             v_coSharpBox.Text = (lengthBeam.ToString("n2") + " : 1");
